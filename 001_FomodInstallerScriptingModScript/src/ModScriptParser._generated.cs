@@ -1,0 +1,593 @@
+namespace  FomodInstaller.Scripting.ModScript 
+{
+
+using System.CodeDom.Compiler;
+
+using System.Collections.Generic;
+using FomodInstaller.Util.Antlr;
+using Antlr.Runtime;
+using IList 		= System.Collections.IList;
+using ArrayList 	= System.Collections.ArrayList;
+
+using IDictionary	= System.Collections.IDictionary;
+using Hashtable 	= System.Collections.Hashtable;
+
+using Antlr.Runtime.Tree;
+using RewriteRuleITokenStream 	= Antlr.Runtime.Tree.RewriteRuleTokenStream;
+
+public partial class ModScriptParser : AntlrParserBase
+{
+    
+    
+	// $ANTLR start "for_cnt"
+	// AstStatementParser.g:851:0: for_cnt : COUNT arg arg arg ( arg )? ;
+	[GrammarRule("for_cnt")]
+	private AstParserRuleReturnScope<CommonTree, IToken> for_cnt()
+	{
+		AstParserRuleReturnScope<CommonTree, IToken> retval = new AstParserRuleReturnScope<CommonTree, IToken>();
+		retval.Start = input.LT(1);
+
+		CommonTree root_0 = default(CommonTree);
+		IToken COUNT118 = default(IToken);
+		AstParserRuleReturnScope<CommonTree, IToken> arg119 = default(AstParserRuleReturnScope<CommonTree, IToken>);
+		AstParserRuleReturnScope<CommonTree, IToken> arg120 = default(AstParserRuleReturnScope<CommonTree, IToken>);
+		AstParserRuleReturnScope<CommonTree, IToken> arg121 = default(AstParserRuleReturnScope<CommonTree, IToken>);
+		AstParserRuleReturnScope<CommonTree, IToken> arg122 = default(AstParserRuleReturnScope<CommonTree, IToken>);
+
+		CommonTree COUNT118_tree=null;
+
+		try 
+    	{
+    	    // AstStatementParser.g:851:7: ( COUNT arg arg arg ( arg )? ) // AstStatementParser.g:852:2: COUNT arg arg arg ( arg )?
+    	    {
+    	    	root_0 = (CommonTree)adaptor.Nil();
+
+    	    	COUNT118=(IToken)Match(input,COUNT,Follow._COUNT_in_for_cnt792); 
+    	    	COUNT118_tree = (CommonTree)adaptor.Create(COUNT118);
+    	    	root_0 = (CommonTree)adaptor.BecomeRoot(COUNT118_tree, root_0);
+
+    	    	PushFollow(Follow._arg_in_for_cnt795);
+    	    	arg119 = arg();
+    	    	PopFollow();
+
+    	    	adaptor.AddChild(root_0, arg119.Tree);
+    	    	PushFollow(Follow._arg_in_for_cnt797);
+    	    	arg120 = arg();
+    	    	PopFollow();
+
+    	    	adaptor.AddChild(root_0, arg120.Tree);
+    	    	PushFollow(Follow._arg_in_for_cnt799);
+    	    	arg121 = arg();
+    	    	PopFollow();
+
+    	    	adaptor.AddChild(root_0, arg121.Tree);
+    	    	// AstStatementParser.g:852:20: ( arg )?
+    	    	int alt18 = 2;
+    	    	try 
+    	    	{
+    	    	    int LA18_0 = input.LA(1);
+
+    	    	    if ( (LA18_0 == BREAK || (LA18_0 >= CASE && LA18_0 <= COUNT) || LA18_0 == DEFAULT || (LA18_0 >= EACH && LA18_0 <= ENDSELECT) || (LA18_0 >= EXECLINES && LA18_0 <= EXIT) || (LA18_0 >= FATALERROR && LA18_0 <= FUNC_NAME) || LA18_0 == GOTO || (LA18_0 >= IDENTIFIER && LA18_0 <= IF_NOT) || LA18_0 == LABEL || LA18_0 == QUOTED_LITERAL || LA18_0 == RETURN || (LA18_0 >= SELECT && LA18_0 <= STRING_LITERAL) || LA18_0 == VARIABLE) )
+    	    	    {
+    	    	        alt18 = 1;
+    	    	    }
+    	    	    switch (alt18) 
+    	    	    {
+    	    	        case 1 :
+    	    	            // AstStatementParser.g:852:20: arg
+    	    	            {
+    	    	            	PushFollow(Follow._arg_in_for_cnt801);
+    	    	            	arg122 = arg();
+    	    	            	PopFollow();
+
+    	    	            	adaptor.AddChild(root_0, arg122.Tree);
+
+    	    	            }
+    	    	            break;
+
+    	    	    }
+    	    	} finally 
+    	    	{
+    	    	}
+
+
+    	    }
+
+
+    	    retval.Stop = input.LT(-1);
+
+    		retval.Tree = (CommonTree)adaptor.RulePostProcessing(root_0);
+    		adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
+
+    	}
+    	catch (RecognitionException e) 
+    	{
+    	    	ReportError(e);
+    	    	Recover(input,e);
+        retval.Tree = (CommonTree)adaptor.ErrorNode(input, retval.Start, input.LT(-1), e);
+        
+    	}
+    	finally 
+    	{
+        }
+        return retval;
+    }
+    // $ANTLR end "for_cnt"
+    
+	// $ANTLR start "for_func"
+	// AstStatementParser.g:855:0: for_func : FUNC_NAME a= arg (b+= arg )* -> $a ^( FUNC_NAME $b* ) ;
+	[GrammarRule("for_func")]
+	private AstParserRuleReturnScope<CommonTree, IToken> for_func()
+	{
+		AstParserRuleReturnScope<CommonTree, IToken> retval = new AstParserRuleReturnScope<CommonTree, IToken>();
+		retval.Start = input.LT(1);
+
+		CommonTree root_0 = default(CommonTree);
+		IToken FUNC_NAME123 = default(IToken);
+		List<CommonTree> list_b = default(List<CommonTree>);
+		AstParserRuleReturnScope<CommonTree, IToken> a = default(AstParserRuleReturnScope<CommonTree, IToken>);
+		AstParserRuleReturnScope<CommonTree, IToken> b = default(AstParserRuleReturnScope<CommonTree, IToken>);
+		RewriteRuleITokenStream stream_FUNC_NAME = new RewriteRuleITokenStream(adaptor,"token FUNC_NAME");
+		RewriteRuleSubtreeStream stream_arg = new RewriteRuleSubtreeStream(adaptor,"rule arg");
+		try 
+    	{
+    	    // AstStatementParser.g:856:2: ( FUNC_NAME a= arg (b+= arg )* -> $a ^( FUNC_NAME $b* ) )
+    	    // AstStatementParser.g:857:4: FUNC_NAME a= arg (b+= arg )*
+    	    {
+    	    	FUNC_NAME123=(IToken)Match(input,FUNC_NAME,Follow._FUNC_NAME_in_for_func811);  
+    	    	stream_FUNC_NAME.Add(FUNC_NAME123);
+
+    	    	PushFollow(Follow._arg_in_for_func815);
+    	    	a = arg();
+    	    	PopFollow();
+
+    	    	stream_arg.Add(a.Tree);
+    	    	// AstStatementParser.g:858:4: (b+= arg )*
+    	    	try 
+    	    	{
+    	    	    for ( ;; )
+    	    	    {
+    	    	        int alt19 = 2;
+    	    	        int LA19_0 = input.LA(1);
+
+    	    	        if ( (LA19_0 == BREAK || (LA19_0 >= CASE && LA19_0 <= COUNT) || LA19_0 == DEFAULT || (LA19_0 >= EACH && LA19_0 <= ENDSELECT) || (LA19_0 >= EXECLINES && LA19_0 <= EXIT) || (LA19_0 >= FATALERROR && LA19_0 <= FUNC_NAME) || LA19_0 == GOTO || (LA19_0 >= IDENTIFIER && LA19_0 <= IF_NOT) || LA19_0 == LABEL || LA19_0 == QUOTED_LITERAL || LA19_0 == RETURN || (LA19_0 >= SELECT && LA19_0 <= STRING_LITERAL) || LA19_0 == VARIABLE) )
+    	    	        {
+    	    	            alt19 = 1;
+    	    	        }
+
+
+    	    	        if (alt19 != 1)
+    	    	            break;
+
+    	    	        // AstStatementParser.g:858:6: b+= arg
+    	    	        {
+    	    	        	PushFollow(Follow._arg_in_for_func819);
+    	    	        	b = arg();
+    	    	        	PopFollow();
+
+    	    	        	stream_arg.Add(b.Tree);
+    	    	        	if (list_b == null) list_b = new List<CommonTree>();
+    	    	        	list_b.Add(b.Tree);
+
+
+
+    	    	        }
+    	    	    }
+
+    	    	} finally 
+    	    	{
+    	    	}
+
+    	    	// AST REWRITE
+    	    	// elements:          a, FUNC_NAME, b
+    	    	// token labels:      
+    	    	// rule labels:       retval, a
+    	    	// token list labels: 
+    	    	// rule list labels:  b
+    	    	// wildcard labels: 
+    	    	retval.Tree = root_0;
+    	    	RewriteRuleSubtreeStream stream_a = new RewriteRuleSubtreeStream(adaptor, "rule a", a!=null ? a.Tree : null);
+    	    	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
+    	    	RewriteRuleSubtreeStream stream_b = new RewriteRuleSubtreeStream(adaptor, "token b", list_b);
+
+    	    	root_0 = (CommonTree)adaptor.Nil();
+    	    	// 859:3: -> $a ^( FUNC_NAME $b* )
+    	    	{
+    	    	    adaptor.AddChild(root_0, stream_a.NextTree());
+    	    	    // AstStatementParser.g:861:4: ^( FUNC_NAME $b* )
+    	    	    {
+    	    	    	CommonTree root_1 = (CommonTree)adaptor.Nil();
+    	    	    	root_1 = (CommonTree)adaptor.BecomeRoot(stream_FUNC_NAME.NextNode(), root_1);
+
+    	    	    	// AstStatementParser.g:862:6: $b*
+    	    	    	while ( stream_b.HasNext  )
+    	    	    	{
+    	    	    	    adaptor.AddChild(root_1, stream_b.NextTree());
+
+    	    	    	}
+    	    	    	stream_b.Reset();
+
+    	    	    	adaptor.AddChild(root_0, root_1);
+    	    	    }
+
+    	    	}
+
+    	    	retval.Tree = root_0;
+    	    }
+
+    	    retval.Stop = input.LT(-1);
+
+    		retval.Tree = (CommonTree)adaptor.RulePostProcessing(root_0);
+    		adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
+
+    	}
+    	catch (RecognitionException e) 
+    	{
+    	    	ReportError(e);
+    	    	Recover(input,e);
+        retval.Tree = (CommonTree)adaptor.ErrorNode(input, retval.Start, input.LT(-1), e);
+        
+    	}
+    	finally 
+    	{
+        }
+        return retval;
+    }
+    // $ANTLR end "for_func"
+    
+	// $ANTLR start "for_each"
+	// AstStatementParser.g:866:0: for_each : EACH for_func ;
+	[GrammarRule("for_each")]
+	private AstParserRuleReturnScope<CommonTree, IToken> for_each()
+	{
+		AstParserRuleReturnScope<CommonTree, IToken> retval = new AstParserRuleReturnScope<CommonTree, IToken>();
+		retval.Start = input.LT(1);
+
+		CommonTree root_0 = default(CommonTree);
+		IToken EACH124 = default(IToken);
+		AstParserRuleReturnScope<CommonTree, IToken> for_func125 = default(AstParserRuleReturnScope<CommonTree, IToken>);
+
+		CommonTree EACH124_tree=null;
+
+		try 
+    	{
+    	    // AstStatementParser.g:867:2: ( EACH for_func )
+    	    // AstStatementParser.g:868:2: EACH for_func
+    	    {
+    	    	root_0 = (CommonTree)adaptor.Nil();
+
+    	    	EACH124=(IToken)Match(input,EACH,Follow._EACH_in_for_each842); 
+    	    	EACH124_tree = (CommonTree)adaptor.Create(EACH124);
+    	    	root_0 = (CommonTree)adaptor.BecomeRoot(EACH124_tree, root_0);
+
+    	    	PushFollow(Follow._for_func_in_for_each845);
+    	    	for_func125 = for_func();
+    	    	PopFollow();
+
+    	    	adaptor.AddChild(root_0, for_func125.Tree);
+
+    	    }
+
+
+    	    retval.Stop = input.LT(-1);
+
+    		retval.Tree = (CommonTree)adaptor.RulePostProcessing(root_0);
+    		adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
+
+    	}
+    	catch (RecognitionException e) 
+    	{
+    	    	ReportError(e);
+    	    	Recover(input,e);
+        retval.Tree = (CommonTree)adaptor.ErrorNode(input, retval.Start, input.LT(-1), e);
+        
+    	}
+    	finally 
+    	{
+        }
+        return retval;
+    }
+    // $ANTLR end "for_each"
+    
+	// $ANTLR start "for_cmd"
+	// AstStatementParser.g:871:0: for_cmd : FOR (cnt= for_cnt | ff= for_each ) ;
+	[GrammarRule("for_cmd")]
+	private AstParserRuleReturnScope<CommonTree, IToken> for_cmd()
+	{
+		AstParserRuleReturnScope<CommonTree, IToken> retval = new AstParserRuleReturnScope<CommonTree, IToken>();
+		retval.Start = input.LT(1);
+
+		CommonTree root_0 = default(CommonTree);
+		IToken FOR126 = default(IToken);
+		AstParserRuleReturnScope<CommonTree, IToken> cnt = default(AstParserRuleReturnScope<CommonTree, IToken>);
+		AstParserRuleReturnScope<CommonTree, IToken> ff = default(AstParserRuleReturnScope<CommonTree, IToken>);
+
+		CommonTree FOR126_tree=null;
+
+		try 
+    	{
+    	    // AstStatementParser.g:871:9: ( FOR (cnt= for_cnt | ff= for_each ) )
+    	    // AstStatementParser.g:872:4: FOR (cnt= for_cnt | ff= for_each )
+    	    {
+    	    	root_0 = (CommonTree)adaptor.Nil();
+
+    	    	FOR126=(IToken)Match(input,FOR,Follow._FOR_in_for_cmd854); 
+    	    	FOR126_tree = (CommonTree)adaptor.Create(FOR126);
+    	    	root_0 = (CommonTree)adaptor.BecomeRoot(FOR126_tree, root_0);
+
+    	    	// AstStatementParser.g:872:9: (cnt= for_cnt | ff= for_each )
+    	    	int alt20 = 2;
+    	    	try 
+    	    	{
+    	    	    int LA20_0 = input.LA(1);
+
+    	    	    if ( (LA20_0 == COUNT) )
+    	    	    {
+    	    	        alt20 = 1;
+    	    	    }
+    	    	    else if ( (LA20_0 == EACH) )
+    	    	    {
+    	    	        alt20 = 2;
+    	    	    }
+    	    	    else 
+    	    	    {
+    	    	        NoViableAltException nvae_d20s0 =
+    	    	            new NoViableAltException("", 32, 0, input, 1);
+
+    	    	        throw nvae_d20s0;
+    	    	    }
+    	    	} finally 
+    	    	{
+    	    	}
+    	    	switch (alt20) 
+    	    	{
+    	    	    case 1 :
+    	    	        // AstStatementParser.g:872:11: cnt= for_cnt
+    	    	        {
+    	    	        	PushFollow(Follow._for_cnt_in_for_cmd858);
+    	    	        	cnt = for_cnt();
+    	    	        	PopFollow();
+
+    	    	        	adaptor.AddChild(root_0, cnt.Tree);
+
+    	    	        }
+    	    	        break;
+    	    	    case 2 :
+    	    	        // AstStatementParser.g:872:23: ff= for_each
+    	    	        {
+    	    	        	PushFollow(Follow._for_each_in_for_cmd862);
+    	    	        	ff = for_each();
+    	    	        	PopFollow();
+
+    	    	        	adaptor.AddChild(root_0, ff.Tree);
+
+    	    	        }
+    	    	        break;
+
+    	    	}
+
+
+    	    }
+
+
+    	    retval.Stop = input.LT(-1);
+
+    		retval.Tree = (CommonTree)adaptor.RulePostProcessing(root_0);
+    		adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
+
+    	}
+    	catch (RecognitionException e) 
+    	{
+    	    	ReportError(e);
+    	    	Recover(input,e);
+        retval.Tree = (CommonTree)adaptor.ErrorNode(input, retval.Start, input.LT(-1), e);
+        
+    	}
+    	finally 
+    	{
+        }
+        return retval;
+    }
+    // $ANTLR end "for_cmd"
+    
+	// $ANTLR start "for_loop"
+	// AstStatementParser.g:874:0: for_loop : for_cmd NEWLINE block NEWLINE ENDFOR ;
+	[GrammarRule("for_loop")]
+	private AstParserRuleReturnScope<CommonTree, IToken> for_loop()
+	{
+		AstParserRuleReturnScope<CommonTree, IToken> retval = new AstParserRuleReturnScope<CommonTree, IToken>();
+		retval.Start = input.LT(1);
+
+		CommonTree root_0 = default(CommonTree);
+		IToken NEWLINE128 = default(IToken);
+		IToken NEWLINE130 = default(IToken);
+		IToken ENDFOR131 = default(IToken);
+		AstParserRuleReturnScope<CommonTree, IToken> for_cmd127 = default(AstParserRuleReturnScope<CommonTree, IToken>);
+		AstParserRuleReturnScope<CommonTree, IToken> block129 = default(AstParserRuleReturnScope<CommonTree, IToken>);
+
+		try 
+    	{
+    	    // AstStatementParser.g:875:2: ( for_cmd NEWLINE block NEWLINE ENDFOR )
+    	    // AstStatementParser.g:876:4: for_cmd NEWLINE block NEWLINE ENDFOR
+    	    {
+    	    	root_0 = (CommonTree)adaptor.Nil();
+
+    	    	PushFollow(Follow._for_cmd_in_for_loop871);
+    	    	for_cmd127 = for_cmd();
+    	    	PopFollow();
+
+    	    	root_0 = (CommonTree)adaptor.BecomeRoot(for_cmd127.Tree, root_0);
+    	    	NEWLINE128=(IToken)Match(input,NEWLINE,Follow._NEWLINE_in_for_loop874); 
+    	    	PushFollow(Follow._block_in_for_loop877);
+    	    	block129 = block();
+    	    	PopFollow();
+
+    	    	adaptor.AddChild(root_0, block129.Tree);
+    	    	NEWLINE130=(IToken)Match(input,NEWLINE,Follow._NEWLINE_in_for_loop879); 
+    	    	ENDFOR131=(IToken)Match(input,ENDFOR,Follow._ENDFOR_in_for_loop882); 
+    	    }
+
+
+    	    retval.Stop = input.LT(-1);
+
+    		retval.Tree = (CommonTree)adaptor.RulePostProcessing(root_0);
+    		adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
+
+    	}
+    	catch (RecognitionException e) 
+    	{
+    	    	ReportError(e);
+    	    	Recover(input,e);
+        retval.Tree = (CommonTree)adaptor.ErrorNode(input, retval.Start, input.LT(-1), e);
+        
+    	}
+    	finally 
+    	{
+        }
+        return retval;
+    }
+    // $ANTLR end "for_loop"
+
+    protected override void InitDFAs()
+    {
+    	base.InitDFAs();
+    	dfa3 = new DFA3(this);
+    }
+    internal static readonly string[] tokenNames = new string[] {
+        "<invalid>", 
+    	"<EOR>", 
+    	"<DOWN>", 
+    	"<UP>", 
+    	"A", 
+    	"ALPHA_CHAR", 
+    	"ARG_SEPARATOR", 
+    	"B", 
+    	"BLOCK", 
+    	"BREAK", 
+    	"C", 
+    	"CASE", 
+    	"CONTINUE", 
+    	"COUNT", 
+    	"D", 
+    	"DEFAULT", 
+    	"E", 
+    	"EACH", 
+    	"ELSE", 
+    	"ENDFOR", 
+    	"ENDIF", 
+    	"ENDSELECT", 
+    	"ESC_QUOTE", 
+    	"EXECLINES", 
+    	"EXIT", 
+    	"F", 
+    	"FATALERROR", 
+    	"FOR", 
+    	"FUNC_NAME", 
+    	"G", 
+    	"GOTO", 
+    	"H", 
+    	"I", 
+    	"IDENTIFIER", 
+    	"IF", 
+    	"IF_NOT", 
+    	"J", 
+    	"K", 
+    	"L", 
+    	"LABEL", 
+    	"M", 
+    	"N", 
+    	"NEWLINE", 
+    	"NL_CHAR", 
+    	"NUMBER", 
+    	"O", 
+    	"P", 
+    	"Q", 
+    	"QUOTED_LITERAL", 
+    	"R", 
+    	"RETURN", 
+    	"S", 
+    	"SELECT", 
+    	"SELECTMANY", 
+    	"SELECTMANYWITHDESCRIPTIONS", 
+    	"SELECTMANYWITHDESCRIPTIONSANDPREVIEWS", 
+    	"SELECTMANYWITHPREVIEW", 
+    	"SELECTSTRING", 
+    	"SELECTVAR", 
+    	"SELECTWITHDESCRIPTIONS", 
+    	"SELECTWITHDESCRIPTIONSANDPREVIEWS", 
+    	"SELECTWITHPREVIEW", 
+    	"STRING_LITERAL", 
+    	"T", 
+    	"U", 
+    	"V", 
+    	"VARIABLE", 
+    	"W", 
+    	"WHITESPACE", 
+    	"WS_CHAR", 
+    	"X", 
+    	"Y", 
+    	"Z"
+    };
+
+    private class DFA3 : DFA
+    {
+    	private const string DFA3_eotS =
+    		"\u0005\uffff";
+    	private const string DFA3_eofS =
+    		"";
+    	private const string DFA3_minS =
+    		"";
+    	private const string DFA3_maxS =
+    		"";
+    	private const string DFA3_acceptS =
+    		"";
+    	private const string DFA3_specialS =
+    		"\u0005\uffff}>";
+    	private static readonly string[] DFA3_transitionS =
+    		{
+    			"\u0001\u0001",
+    			"",
+    			"",
+    			"",
+    			""
+    		};
+
+    	private static readonly short[] DFA3_eot = DFA.UnpackEncodedString(DFA3_eotS);
+    	private static readonly short[] DFA3_eof = DFA.UnpackEncodedString(DFA3_eofS);
+    	private static readonly char[] DFA3_min = DFA.UnpackEncodedStringToUnsignedChars(DFA3_minS);
+    	private static readonly char[] DFA3_max = DFA.UnpackEncodedStringToUnsignedChars(DFA3_maxS);
+    	private static readonly short[] DFA3_accept = DFA.UnpackEncodedString(DFA3_acceptS);
+    	private static readonly short[] DFA3_special = DFA.UnpackEncodedString(DFA3_specialS);
+    	private static readonly short[][] DFA3_transition;
+
+    	static DFA3()
+    	{
+    		int numStates = DFA3_transitionS.Length;
+    		DFA3_transition = new short[numStates][];
+    		for ( int i=0; i < numStates; i++ )
+    		{
+    			DFA3_transition[i] = DFA.UnpackEncodedString(DFA3_transitionS[i]);
+    		}
+    	}
+
+    	public DFA3( BaseRecognizer recognizer )
+    	{
+    		this.recognizer = recognizer;
+    		this.decisionNumber = 3;
+    		this.eot = DFA3_eot;
+    		this.eof = DFA3_eof;
+    		this.min = DFA3_min;
+    		this.max = DFA3_max;
+    		this.accept = DFA3_accept;
+    		this.special = DFA3_special;
+    		this.transition = DFA3_transition;
+    	}
+
+    	public override string Description { get { return "()* loopback of 36:26: ( ( NEWLINE )+ stmt )*"; } }
+
+    	public override void Error(NoViableAltException nvae)
+    	{
+    	}
+    }
+}
+}

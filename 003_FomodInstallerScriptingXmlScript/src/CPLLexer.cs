@@ -1,0 +1,1832 @@
+using System;
+using System.CodeDom.Compiler;
+using Antlr.Runtime;
+using Stream = System.IO.Stream;
+using TextReader = System.IO.TextReader;
+
+namespace FomodInstaller.Scripting.XmlScript
+{
+	[GeneratedCode("ANTLR", "3.5.2-rc1")]
+	[CLSCompliant(false)]
+	public class CPLLexer : Util.Antlr.AntlrLexerBase
+	{
+		private sealed class DFA9 : DFA
+		{
+			private const string DFA9_eotS = "\u0005\uFFFF";
+
+			private const string DFA9_eofS = "\u0005\uFFFF";
+
+			private const string DFA9_minS = "\u0001.\u0001\n\u0002\uFFFF\u0001\uFFFF";
+
+			private const string DFA9_maxS = "\u00019\u0001\n\u0002\uFFFF\u0001\uFFFF";
+
+			private const string DFA9_acceptS = "\u0002\uFFFF\u0001\u0002\u0001\u0001\u0001\uFFFF";
+
+			private const string DFA9_specialS = "\u0005\uFFFF}>";
+
+			private static readonly string[] DFA9_transitionS;
+
+			private static readonly short[] DFA9_eot;
+
+			private static readonly short[] DFA9_eof;
+
+			private static readonly char[] DFA9_min;
+
+			private static readonly char[] DFA9_max;
+
+			private static readonly short[] DFA9_accept;
+
+			private static readonly short[] DFA9_special;
+
+			private static readonly short[][] DFA9_transition;
+
+			static DFA9()
+			{
+				DFA9_transitionS = new string[5] { "\u0001\u0001", "\n\u0002", "", "", "" };
+				DFA9_eot = DFA.UnpackEncodedString("\u0005\uffff");
+				DFA9_eof = DFA.UnpackEncodedString("\u0005\uffff");
+				DFA9_min = DFA.UnpackEncodedStringToUnsignedChars("\u0001.\u0001\n\u0002\uffff\u0001\uffff");
+				DFA9_max = DFA.UnpackEncodedStringToUnsignedChars("\u00019\u0001\n\u0002\uffff\u0001\uffff");
+				DFA9_accept = DFA.UnpackEncodedString("\u0002\uffff\u0001\u0002\u0001\u0001\u0001\uffff");
+				DFA9_special = DFA.UnpackEncodedString("\u0005\uffff}>");
+				int num = DFA9_transitionS.Length;
+				DFA9_transition = new short[num][];
+				for (int i = 0; i < num; i++)
+				{
+					DFA9_transition[i] = DFA.UnpackEncodedString(DFA9_transitionS[i]);
+				}
+			}
+
+			public DFA9(BaseRecognizer recognizer)
+			{
+				this.recognizer = recognizer;
+				decisionNumber = 9;
+				eot = DFA9_eot;
+				eof = DFA9_eof;
+				min = DFA9_min;
+				max = DFA9_max;
+				accept = DFA9_accept;
+				special = DFA9_special;
+				transition = DFA9_transition;
+			}
+
+			public override string Description => "81:23: ( ( '.' ( NUMBER )+ )? ( '.' ( NUMBER )+ ) )?";
+
+			public override void Error(NoViableAltException nvae)
+			{
+			}
+		}
+
+		private sealed class DFA7 : DFA
+		{
+			private const string DFA7_eotS = "\a\uffff";
+
+			private const string DFA7_eofS = "\a\uffff";
+
+			private const string DFA7_minS = "\u0001.\u0001\n\u0001.\u0002\uffff\u0001\uffff\u0001.";
+
+			private const string DFA7_maxS = "\u00019\u0001\n\u0001:\u0002\uffff\u0001\uffff\u0001:";
+
+			private const string DFA7_acceptS = "\u0003\uffff\u0001\u0002\u0001\u0001\u0003\uffff";
+
+			private const string DFA7_specialS = "\a\uffff}>";
+
+			private static readonly string[] DFA7_transitionS;
+
+			private static readonly short[] DFA7_eot;
+
+			private static readonly short[] DFA7_eof;
+
+			private static readonly char[] DFA7_min;
+
+			private static readonly char[] DFA7_max;
+
+			private static readonly short[] DFA7_accept;
+
+			private static readonly short[] DFA7_special;
+
+			private static readonly short[][] DFA7_transition;
+
+			static DFA7()
+			{
+				DFA7_transitionS = new string[7] { "\u0001\u0001", "\n\u0002", "\n\u0004\t\uffff\u0001\u0003", "\n\u0004", "", "", "\n\u0005\t\uffff\u0001\u0006" };
+				DFA7_eot = DFA.UnpackEncodedString("\a\uffff");
+				DFA7_eof = DFA.UnpackEncodedString("\a\uffff");
+				DFA7_min = DFA.UnpackEncodedStringToUnsignedChars("\u0001.\u0001\n\u0001.\u0002\uffff\u0001\uffff\u0001.");
+				DFA7_max = DFA.UnpackEncodedStringToUnsignedChars("\u00019\u0001\n\u0001:\u0002\uffff\u0001\uffff\u0001:");
+				DFA7_accept = DFA.UnpackEncodedString("\u0003\uffff\u0001\u0002\u0001\u0001\u0003\uffff");
+				DFA7_special = DFA.UnpackEncodedString("\a\uffff}>");
+				int num = DFA7_transitionS.Length;
+				DFA7_transition = new short[num][];
+				for (int i = 0; i < num; i++)
+				{
+					DFA7_transition[i] = DFA.UnpackEncodedString(DFA7_transitionS[i]);
+				}
+			}
+
+			public DFA7(BaseRecognizer recognizer)
+			{
+				this.recognizer = recognizer;
+				decisionNumber = 7;
+				eot = DFA7_eot;
+				eof = DFA7_eof;
+				min = DFA7_min;
+				max = DFA7_max;
+				accept = DFA7_accept;
+				special = DFA7_special;
+				transition = DFA7_transition;
+			}
+
+			public override string Description => "81:24: ( '.' ( NUMBER )+ )?";
+
+			public override void Error(NoViableAltException nvae)
+			{
+			}
+		}
+
+		public const int EOF = -1;
+
+		public const int A = 4;
+
+		public const int ACTIVE = 5;
+
+		public const int AND = 6;
+
+		public const int ATLEAST = 7;
+
+		public const int B = 8;
+
+		public const int C = 9;
+
+		public const int D = 10;
+
+		public const int E = 11;
+
+		public const int EQUALS = 12;
+
+		public const int F = 13;
+
+		public const int FILESTATE = 14;
+
+		public const int FLAGNAME = 15;
+
+		public const int G = 16;
+
+		public const int GAME_VERSION = 17;
+
+		public const int H = 18;
+
+		public const int I = 19;
+
+		public const int INACTIVE = 20;
+
+		public const int IS = 21;
+
+		public const int J = 22;
+
+		public const int K = 23;
+
+		public const int L = 24;
+
+		public const int LB = 25;
+
+		public const int M = 26;
+
+		public const int MANAGER_VERSION = 27;
+
+		public const int MISSING = 28;
+
+		public const int N = 29;
+
+		public const int NEWLINE = 30;
+
+		public const int NUMBER = 31;
+
+		public const int O = 32;
+
+		public const int OR = 33;
+
+		public const int P = 34;
+
+		public const int Q = 35;
+
+		public const int QUOTED_VALUE = 36;
+
+		public const int R = 37;
+
+		public const int RB = 38;
+
+		public const int S = 39;
+
+		public const int T = 40;
+
+		public const int U = 41;
+
+		public const int V = 42;
+
+		public const int VERSION = 43;
+
+		public const int W = 44;
+
+		public const int WHITESPACE = 45;
+
+		public const int X = 46;
+
+		public const int Y = 47;
+
+		public const int Z = 48;
+
+		public const int HIDDEN = 99;
+
+		private DFA9 dfa9;
+
+		private DFA7 dfa7;
+
+		public override string GrammarFileName => "CPL\\CPLLexer.g";
+
+		public CPLLexer()
+		{
+		}
+
+		public CPLLexer(ICharStream input)
+			: this(input, new RecognizerSharedState())
+		{
+		}
+
+		public CPLLexer(ICharStream input, RecognizerSharedState state)
+			: base(input, state)
+		{
+		}
+
+		[GrammarRule("A")]
+		public void mA()
+		{
+			try
+			{
+				int type = 4;
+				int channel = 0;
+				if (input.LA(1) == 65 || input.LA(1) == 97)
+				{
+					input.Consume();
+					state.type = type;
+					state.channel = channel;
+					return;
+				}
+				MismatchedSetException ex = new MismatchedSetException(null, input);
+				Recover(ex);
+				throw ex;
+			}
+			finally
+			{
+			}
+		}
+
+		[GrammarRule("B")]
+		public void mB()
+		{
+			try
+			{
+				int type = 8;
+				int channel = 0;
+				if (input.LA(1) == 66 || input.LA(1) == 98)
+				{
+					input.Consume();
+					state.type = type;
+					state.channel = channel;
+					return;
+				}
+				MismatchedSetException ex = new MismatchedSetException(null, input);
+				Recover(ex);
+				throw ex;
+			}
+			finally
+			{
+			}
+		}
+
+		[GrammarRule("C")]
+		public void mC()
+		{
+			try
+			{
+				int type = 9;
+				int channel = 0;
+				if (input.LA(1) == 67 || input.LA(1) == 99)
+				{
+					input.Consume();
+					state.type = type;
+					state.channel = channel;
+					return;
+				}
+				MismatchedSetException ex = new MismatchedSetException(null, input);
+				Recover(ex);
+				throw ex;
+			}
+			finally
+			{
+			}
+		}
+
+		[GrammarRule("D")]
+		public void mD()
+		{
+			try
+			{
+				int type = 10;
+				int channel = 0;
+				if (input.LA(1) == 68 || input.LA(1) == 100)
+				{
+					input.Consume();
+					state.type = type;
+					state.channel = channel;
+					return;
+				}
+				MismatchedSetException ex = new MismatchedSetException(null, input);
+				Recover(ex);
+				throw ex;
+			}
+			finally
+			{
+			}
+		}
+
+		[GrammarRule("E")]
+		public void mE()
+		{
+			try
+			{
+				int type = 11;
+				int channel = 0;
+				if (input.LA(1) == 69 || input.LA(1) == 101)
+				{
+					input.Consume();
+					state.type = type;
+					state.channel = channel;
+					return;
+				}
+				MismatchedSetException ex = new MismatchedSetException(null, input);
+				Recover(ex);
+				throw ex;
+			}
+			finally
+			{
+			}
+		}
+
+		[GrammarRule("F")]
+		public void mF()
+		{
+			try
+			{
+				int type = 13;
+				int channel = 0;
+				if (input.LA(1) == 70 || input.LA(1) == 102)
+				{
+					input.Consume();
+					state.type = type;
+					state.channel = channel;
+					return;
+				}
+				MismatchedSetException ex = new MismatchedSetException(null, input);
+				Recover(ex);
+				throw ex;
+			}
+			finally
+			{
+			}
+		}
+
+		[GrammarRule("G")]
+		public void mG()
+		{
+			try
+			{
+				int type = 16;
+				int channel = 0;
+				if (input.LA(1) == 71 || input.LA(1) == 103)
+				{
+					input.Consume();
+					state.type = type;
+					state.channel = channel;
+					return;
+				}
+				MismatchedSetException ex = new MismatchedSetException(null, input);
+				Recover(ex);
+				throw ex;
+			}
+			finally
+			{
+			}
+		}
+
+		[GrammarRule("H")]
+		public void mH()
+		{
+			try
+			{
+				int type = 18;
+				int channel = 0;
+				if (input.LA(1) == 72 || input.LA(1) == 104)
+				{
+					input.Consume();
+					state.type = type;
+					state.channel = channel;
+					return;
+				}
+				MismatchedSetException ex = new MismatchedSetException(null, input);
+				Recover(ex);
+				throw ex;
+			}
+			finally
+			{
+			}
+		}
+
+		[GrammarRule("I")]
+		public void mI()
+		{
+			try
+			{
+				int type = 19;
+				int channel = 0;
+				if (input.LA(1) == 73 || input.LA(1) == 105)
+				{
+					input.Consume();
+					state.type = type;
+					state.channel = channel;
+					return;
+				}
+				MismatchedSetException ex = new MismatchedSetException(null, input);
+				Recover(ex);
+				throw ex;
+			}
+			finally
+			{
+			}
+		}
+
+		[GrammarRule("J")]
+		public void mJ()
+		{
+			try
+			{
+				int type = 22;
+				int channel = 0;
+				if (input.LA(1) == 74 || input.LA(1) == 106)
+				{
+					input.Consume();
+					state.type = type;
+					state.channel = channel;
+					return;
+				}
+				MismatchedSetException ex = new MismatchedSetException(null, input);
+				Recover(ex);
+				throw ex;
+			}
+			finally
+			{
+			}
+		}
+
+		[GrammarRule("K")]
+		public void mK()
+		{
+			try
+			{
+				int type = 23;
+				int channel = 0;
+				if (input.LA(1) == 75 || input.LA(1) == 107)
+				{
+					input.Consume();
+					state.type = type;
+					state.channel = channel;
+					return;
+				}
+				MismatchedSetException ex = new MismatchedSetException(null, input);
+				Recover(ex);
+				throw ex;
+			}
+			finally
+			{
+			}
+		}
+
+		[GrammarRule("L")]
+		public void mL()
+		{
+			try
+			{
+				int type = 24;
+				int channel = 0;
+				if (input.LA(1) == 76 || input.LA(1) == 108)
+				{
+					input.Consume();
+					state.type = type;
+					state.channel = channel;
+					return;
+				}
+				MismatchedSetException ex = new MismatchedSetException(null, input);
+				Recover(ex);
+				throw ex;
+			}
+			finally
+			{
+			}
+		}
+
+		[GrammarRule("M")]
+		public void mM()
+		{
+			try
+			{
+				int type = 26;
+				int channel = 0;
+				if (input.LA(1) == 77 || input.LA(1) == 109)
+				{
+					input.Consume();
+					state.type = type;
+					state.channel = channel;
+					return;
+				}
+				MismatchedSetException ex = new MismatchedSetException(null, input);
+				Recover(ex);
+				throw ex;
+			}
+			finally
+			{
+			}
+		}
+
+		[GrammarRule("N")]
+		public void mN()
+		{
+			try
+			{
+				int type = 29;
+				int channel = 0;
+				if (input.LA(1) == 78 || input.LA(1) == 110)
+				{
+					input.Consume();
+					state.type = type;
+					state.channel = channel;
+					return;
+				}
+				MismatchedSetException ex = new MismatchedSetException(null, input);
+				Recover(ex);
+				throw ex;
+			}
+			finally
+			{
+			}
+		}
+
+		[GrammarRule("O")]
+		public void mO()
+		{
+			try
+			{
+				int type = 32;
+				int channel = 0;
+				if (input.LA(1) == 79 || input.LA(1) == 111)
+				{
+					input.Consume();
+					state.type = type;
+					state.channel = channel;
+					return;
+				}
+				MismatchedSetException ex = new MismatchedSetException(null, input);
+				Recover(ex);
+				throw ex;
+			}
+			finally
+			{
+			}
+		}
+
+		[GrammarRule("P")]
+		public void mP()
+		{
+			try
+			{
+				int type = 34;
+				int channel = 0;
+				if (input.LA(1) == 80 || input.LA(1) == 112)
+				{
+					input.Consume();
+					state.type = type;
+					state.channel = channel;
+					return;
+				}
+				MismatchedSetException ex = new MismatchedSetException(null, input);
+				Recover(ex);
+				throw ex;
+			}
+			finally
+			{
+			}
+		}
+
+		[GrammarRule("Q")]
+		public void mQ()
+		{
+			try
+			{
+				int type = 35;
+				int channel = 0;
+				if (input.LA(1) == 81 || input.LA(1) == 113)
+				{
+					input.Consume();
+					state.type = type;
+					state.channel = channel;
+					return;
+				}
+				MismatchedSetException ex = new MismatchedSetException(null, input);
+				Recover(ex);
+				throw ex;
+			}
+			finally
+			{
+			}
+		}
+
+		[GrammarRule("R")]
+		public void mR()
+		{
+			try
+			{
+				int type = 37;
+				int channel = 0;
+				if (input.LA(1) == 82 || input.LA(1) == 114)
+				{
+					input.Consume();
+					state.type = type;
+					state.channel = channel;
+					return;
+				}
+				MismatchedSetException ex = new MismatchedSetException(null, input);
+				Recover(ex);
+				throw ex;
+			}
+			finally
+			{
+			}
+		}
+
+		[GrammarRule("S")]
+		public void mS()
+		{
+			try
+			{
+				int type = 39;
+				int channel = 0;
+				if (input.LA(1) == 83 || input.LA(1) == 115)
+				{
+					input.Consume();
+					state.type = type;
+					state.channel = channel;
+					return;
+				}
+				MismatchedSetException ex = new MismatchedSetException(null, input);
+				Recover(ex);
+				throw ex;
+			}
+			finally
+			{
+			}
+		}
+
+		[GrammarRule("T")]
+		public void mT()
+		{
+			try
+			{
+				int type = 40;
+				int channel = 0;
+				if (input.LA(1) == 84 || input.LA(1) == 116)
+				{
+					input.Consume();
+					state.type = type;
+					state.channel = channel;
+					return;
+				}
+				MismatchedSetException ex = new MismatchedSetException(null, input);
+				Recover(ex);
+				throw ex;
+			}
+			finally
+			{
+			}
+		}
+
+		[GrammarRule("U")]
+		public void mU()
+		{
+			try
+			{
+				int type = 41;
+				int channel = 0;
+				if (input.LA(1) == 85 || input.LA(1) == 117)
+				{
+					input.Consume();
+					state.type = type;
+					state.channel = channel;
+					return;
+				}
+				MismatchedSetException ex = new MismatchedSetException(null, input);
+				Recover(ex);
+				throw ex;
+			}
+			finally
+			{
+			}
+		}
+
+		[GrammarRule("V")]
+		public void mV()
+		{
+			try
+			{
+				int type = 42;
+				int channel = 0;
+				if (input.LA(1) == 86 || input.LA(1) == 118)
+				{
+					input.Consume();
+					state.type = type;
+					state.channel = channel;
+					return;
+				}
+				MismatchedSetException ex = new MismatchedSetException(null, input);
+				Recover(ex);
+				throw ex;
+			}
+			finally
+			{
+			}
+		}
+
+		[GrammarRule("W")]
+		public void mW()
+		{
+			try
+			{
+				int type = 44;
+				int channel = 0;
+				if (input.LA(1) == 87 || input.LA(1) == 119)
+				{
+					input.Consume();
+					state.type = type;
+					state.channel = channel;
+					return;
+				}
+				MismatchedSetException ex = new MismatchedSetException(null, input);
+				Recover(ex);
+				throw ex;
+			}
+			finally
+			{
+			}
+		}
+
+		[GrammarRule("X")]
+		public void mX()
+		{
+			try
+			{
+				int type = 46;
+				int channel = 0;
+				if (input.LA(1) == 88 || input.LA(1) == 120)
+				{
+					input.Consume();
+					state.type = type;
+					state.channel = channel;
+					return;
+				}
+				MismatchedSetException ex = new MismatchedSetException(null, input);
+				Recover(ex);
+				throw ex;
+			}
+			finally
+			{
+			}
+		}
+
+		[GrammarRule("Y")]
+		public void mY()
+		{
+			try
+			{
+				int type = 47;
+				int channel = 0;
+				if (input.LA(1) == 89 || input.LA(1) == 121)
+				{
+					input.Consume();
+					state.type = type;
+					state.channel = channel;
+					return;
+				}
+				MismatchedSetException ex = new MismatchedSetException(null, input);
+				Recover(ex);
+				throw ex;
+			}
+			finally
+			{
+			}
+		}
+
+		[GrammarRule("Z")]
+		public void mZ()
+		{
+			try
+			{
+				int type = 48;
+				int channel = 0;
+				if (input.LA(1) == 90 || input.LA(1) == 122)
+				{
+					input.Consume();
+					state.type = type;
+					state.channel = channel;
+					return;
+				}
+				MismatchedSetException ex = new MismatchedSetException(null, input);
+				Recover(ex);
+				throw ex;
+			}
+			finally
+			{
+			}
+		}
+
+		[GrammarRule("ACTIVE")]
+		private void mACTIVE()
+		{
+			try
+			{
+				mA();
+				mC();
+				mT();
+				mI();
+				mV();
+				mE();
+			}
+			finally
+			{
+			}
+		}
+
+		[GrammarRule("INACTIVE")]
+		private void mINACTIVE()
+		{
+			try
+			{
+				mI();
+				mN();
+				mA();
+				mC();
+				mT();
+				mI();
+				mV();
+				mE();
+			}
+			finally
+			{
+			}
+		}
+
+		[GrammarRule("MISSING")]
+		private void mMISSING()
+		{
+			try
+			{
+				mM();
+				mI();
+				mS();
+				mS();
+				mI();
+				mN();
+				mG();
+			}
+			finally
+			{
+			}
+		}
+
+		[GrammarRule("NEWLINE")]
+		private void mNEWLINE()
+		{
+			try
+			{
+				try
+				{
+					int num = input.LA(1);
+					int alt;
+					switch (num)
+					{
+					case 13:
+						alt = ((input.LA(2) != 10) ? 2 : 1);
+						break;
+					case 10:
+						alt = 3;
+						break;
+					default:
+						throw new NoViableAltException("", 1, 0, input);
+					}
+					switch (alt)
+					{
+					case 1:
+						Match("\r\n");
+						break;
+					case 2:
+						Match(13);
+						break;
+					case 3:
+						Match(10);
+						break;
+					}
+				}
+				finally
+				{
+				}
+			}
+			finally
+			{
+			}
+		}
+
+		[GrammarRule("NUMBER")]
+		private void mNUMBER()
+		{
+			try
+			{
+				if (input.LA(1) >= 48 && input.LA(1) <= 57)
+				{
+					input.Consume();
+					return;
+				}
+				MismatchedSetException ex = new MismatchedSetException(null, input);
+				Recover(ex);
+				throw ex;
+			}
+			finally
+			{
+			}
+		}
+
+		[GrammarRule("QUOTED_VALUE")]
+		private void mQUOTED_VALUE()
+		{
+			try
+			{
+				int type = 36;
+				int channel = 0;
+				Match('"');
+				int num = 0;
+				while (true)
+				{
+					int num2 = 2;
+					try
+					{
+						int num3 = input.LA(1);
+						if (num3 == 34)
+						{
+							num2 = 2;
+						}
+						else if ((num3 >= 0 && num3 <= 33) || (num3 >= 35 && num3 <= 65535))
+						{
+							num2 = 1;
+						}
+					}
+					finally
+					{
+					}
+					switch (num2)
+					{
+					case 1:
+						MatchAny();
+						break;
+					default:
+						if (num < 1)
+						{
+							throw new EarlyExitException(2, input);
+						}
+						Match('"');
+						state.type = type;
+						state.channel = channel;
+						return;
+					}
+					num++;
+				}
+			}
+			finally
+			{
+			}
+		}
+
+		[GrammarRule("FLAGNAME")]
+		private void mFLAGNAME()
+		{
+			try
+			{
+				int type = 15;
+				int channel = 0;
+				Match(36);
+				int num = 0;
+				while (true)
+				{
+					int num2 = 2;
+					try
+					{
+						int num3 = input.LA(1);
+						if (num3 == 36)
+						{
+							num2 = 2;
+						}
+						else if ((num3 >= 0 && num3 <= 35) || (num3 >= 37 && num3 <= 65535))
+						{
+							num2 = 1;
+						}
+					}
+					finally
+					{
+					}
+					switch (num2)
+					{
+					case 1:
+						MatchAny();
+						break;
+					default:
+						if (num < 1)
+						{
+							throw new EarlyExitException(3, input);
+						}
+						Match(36);
+						state.type = type;
+						state.channel = channel;
+						return;
+					}
+					num++;
+				}
+			}
+			finally
+			{
+			}
+		}
+
+		[GrammarRule("GAME_VERSION")]
+		private void mGAME_VERSION()
+		{
+			try
+			{
+				int type = 17;
+				int channel = 0;
+				mG();
+				mA();
+				mM();
+				mE();
+				mV();
+				mE();
+				mR();
+				mS();
+				mI();
+				mO();
+				mN();
+				state.type = type;
+				state.channel = channel;
+			}
+			finally
+			{
+			}
+		}
+
+		[GrammarRule("MANAGER_VERSION")]
+		private void mMANAGER_VERSION()
+		{
+			try
+			{
+				int type = 27;
+				int channel = 0;
+				mM();
+				mA();
+				mN();
+				mA();
+				mG();
+				mE();
+				mR();
+				mV();
+				mE();
+				mR();
+				mS();
+				mI();
+				mO();
+				mN();
+				state.type = type;
+				state.channel = channel;
+			}
+			finally
+			{
+			}
+		}
+
+		[GrammarRule("FILESTATE")]
+		private void mFILESTATE()
+		{
+			try
+			{
+				int type = 14;
+				int channel = 0;
+				int num = 3;
+				try
+				{
+					switch (input.LA(1))
+					{
+					case 65:
+					case 97:
+						num = 1;
+						break;
+					case 73:
+					case 105:
+						num = 2;
+						break;
+					case 77:
+					case 109:
+						num = 3;
+						break;
+					default:
+						throw new NoViableAltException("", 4, 0, input);
+					}
+				}
+				finally
+				{
+				}
+				switch (num)
+				{
+				case 1:
+					mACTIVE();
+					break;
+				case 2:
+					mINACTIVE();
+					break;
+				case 3:
+					mMISSING();
+					break;
+				}
+				state.type = type;
+				state.channel = channel;
+			}
+			finally
+			{
+			}
+		}
+
+		[GrammarRule("VERSION")]
+		private void mVERSION()
+		{
+			try
+			{
+				int type = 43;
+				int channel = 0;
+				int num = 0;
+				while (true)
+				{
+					int num2 = 2;
+					try
+					{
+						int num3 = input.LA(1);
+						if (num3 >= 48 && num3 <= 57)
+						{
+							num2 = 1;
+						}
+					}
+					finally
+					{
+					}
+					if (num2 == 1)
+					{
+						input.Consume();
+						num++;
+						continue;
+					}
+					if (num < 1)
+					{
+						throw new EarlyExitException(5, input);
+					}
+					int num4 = 2;
+					try
+					{
+						int num5 = input.LA(1);
+						if (num5 == 46)
+						{
+							num4 = 1;
+						}
+					}
+					finally
+					{
+					}
+					if (num4 == 1)
+					{
+						int num6 = 2;
+						try
+						{
+							num6 = dfa9.Predict(input);
+						}
+						catch (NoViableAltException)
+						{
+							throw;
+						}
+						if (num6 == 1)
+						{
+							int num7 = 2;
+							try
+							{
+								num7 = dfa7.Predict(input);
+							}
+							catch (NoViableAltException)
+							{
+								throw;
+							}
+							if (num7 == 1)
+							{
+								Match(46);
+								int num8 = 0;
+								while (true)
+								{
+									int alt = 2;
+									try
+									{
+										int num9 = input.LA(1);
+										if (num9 >= 48 && num9 <= 57)
+										{
+											alt = 1;
+										}
+									}
+									finally
+									{
+									}
+									switch (alt)
+									{
+									case 1:
+										input.Consume();
+										num8++;
+										continue;
+									default:
+										if (num8 < 1)
+										{
+											throw new EarlyExitException(6, input);
+										}
+										break;
+									}
+									break;
+								}
+							}
+							Match(46);
+							int num10 = 0;
+							while (true)
+							{
+								int alt2 = 2;
+								try
+								{
+									int num11 = input.LA(1);
+									if (num11 >= 48 && num11 <= 57)
+									{
+										alt2 = 1;
+									}
+								}
+								finally
+								{
+								}
+								switch (alt2)
+								{
+								case 1:
+									input.Consume();
+									num10++;
+									continue;
+								default:
+									if (num10 < 1)
+									{
+										throw new EarlyExitException(8, input);
+									}
+									break;
+								}
+								break;
+							}
+						}
+						Match(46);
+						int num12 = 0;
+						while (true)
+						{
+							int alt3 = 2;
+							try
+							{
+								int num13 = input.LA(1);
+								if (num13 >= 48 && num13 <= 57)
+								{
+									alt3 = 1;
+								}
+							}
+							finally
+							{
+							}
+							switch (alt3)
+							{
+							case 1:
+								input.Consume();
+								num12++;
+								continue;
+							default:
+								if (num12 < 1)
+								{
+									throw new EarlyExitException(10, input);
+								}
+								break;
+							}
+							break;
+						}
+					}
+					state.type = type;
+					state.channel = channel;
+					return;
+				}
+			}
+			finally
+			{
+			}
+		}
+
+		[GrammarRule("OR")]
+		private void mOR()
+		{
+			try
+			{
+				int type = 33;
+				int channel = 0;
+				Match("OR");
+				state.type = type;
+				state.channel = channel;
+			}
+			finally
+			{
+			}
+		}
+
+		[GrammarRule("AND")]
+		private void mAND()
+		{
+			try
+			{
+				int type = 6;
+				int channel = 0;
+				Match("AND");
+				state.type = type;
+				state.channel = channel;
+			}
+			finally
+			{
+			}
+		}
+
+		[GrammarRule("IS")]
+		private void mIS()
+		{
+			try
+			{
+				int type = 21;
+				int channel = 0;
+				mI();
+				mS();
+				state.type = type;
+				state.channel = channel;
+			}
+			finally
+			{
+			}
+		}
+
+		[GrammarRule("ATLEAST")]
+		private void mATLEAST()
+		{
+			try
+			{
+				int type = 7;
+				int channel = 0;
+				Match(">=");
+				state.type = type;
+				state.channel = channel;
+			}
+			finally
+			{
+			}
+		}
+
+		[GrammarRule("EQUALS")]
+		private void mEQUALS()
+		{
+			try
+			{
+				int type = 12;
+				int channel = 0;
+				Match('=');
+				state.type = type;
+				state.channel = channel;
+			}
+			finally
+			{
+			}
+		}
+
+		[GrammarRule("LB")]
+		private void mLB()
+		{
+			try
+			{
+				int type = 25;
+				int channel = 0;
+				Match(40);
+				state.type = type;
+				state.channel = channel;
+			}
+			finally
+			{
+			}
+		}
+
+		[GrammarRule("RB")]
+		private void mRB()
+		{
+			try
+			{
+				int type = 38;
+				int channel = 0;
+				Match(41);
+				state.type = type;
+				state.channel = channel;
+			}
+			finally
+			{
+			}
+		}
+
+		[GrammarRule("WHITESPACE")]
+		private void mWHITESPACE()
+		{
+			try
+			{
+				int type = 45;
+				int channel = 0;
+				int num = 0;
+				while (true)
+				{
+					int num2 = 5;
+					try
+					{
+						switch (input.LA(1))
+						{
+						case 9:
+							num2 = 1;
+							break;
+						case 32:
+							num2 = 2;
+							break;
+						case 10:
+						case 13:
+							num2 = 3;
+							break;
+						case 11:
+							num2 = 5;
+							break;
+						case 12:
+							num2 = 4;
+							break;
+						}
+					}
+					finally
+					{
+					}
+					switch (num2)
+					{
+					case 1:
+						Match(9);
+						break;
+					case 2:
+						Match(32);
+						break;
+					case 3:
+						mNEWLINE();
+						break;
+					case 4:
+						Match(12);
+						break;
+					default:
+						if (num < 1)
+						{
+							throw new EarlyExitException(12, input);
+						}
+						channel = 99;
+						state.type = type;
+						state.channel = channel;
+						return;
+					}
+					num++;
+				}
+			}
+			finally
+			{
+			}
+		}
+
+		public override void mTokens()
+		{
+			int num = 40;
+			try
+			{
+				switch (input.LA(1))
+				{
+				case 65:
+					num = ((input.LA(2) != 78) ? ((input.LA(2) != 99 && input.LA(2) != 67) ? 1 : 31) : 34);
+					break;
+				case 66:
+				case 98:
+					num = 2;
+					break;
+				case 67:
+				case 99:
+					num = 3;
+					break;
+				case 68:
+				case 100:
+					num = 4;
+					break;
+				case 69:
+				case 101:
+					num = 5;
+					break;
+				case 70:
+				case 102:
+					num = 6;
+					break;
+				case 71:
+				case 103:
+				{
+					int num2 = input.LA(2);
+					num = ((num2 == 65 || num2 == 97) ? 29 : 7);
+					break;
+				}
+				case 72:
+				case 104:
+					num = 8;
+					break;
+				case 73:
+				case 105:
+					num = ((input.LA(2) != 110 && input.LA(2) != 78) ? ((input.LA(2) != 83 && input.LA(2) != 115) ? 9 : 35) : 31);
+					break;
+				case 74:
+				case 106:
+					num = 10;
+					break;
+				case 75:
+				case 107:
+					num = 11;
+					break;
+				case 76:
+				case 108:
+					num = 12;
+					break;
+				case 77:
+				case 109:
+					num = ((input.LA(2) != 65 && input.LA(2) != 97) ? ((input.LA(2) != 73 && input.LA(2) != 105) ? 13 : 31) : 30);
+					break;
+				case 78:
+				case 110:
+					num = 14;
+					break;
+				case 79:
+					num = ((input.LA(2) != 82) ? 15 : 33);
+					break;
+				case 80:
+				case 112:
+					num = 16;
+					break;
+				case 81:
+				case 113:
+					num = 17;
+					break;
+				case 82:
+				case 114:
+					num = 18;
+					break;
+				case 83:
+				case 115:
+					num = 19;
+					break;
+				case 84:
+				case 116:
+					num = 20;
+					break;
+				case 85:
+				case 117:
+					num = 21;
+					break;
+				case 86:
+				case 118:
+					num = 22;
+					break;
+				case 87:
+				case 119:
+					num = 23;
+					break;
+				case 88:
+				case 120:
+					num = 24;
+					break;
+				case 89:
+				case 121:
+					num = 25;
+					break;
+				case 90:
+				case 122:
+					num = 26;
+					break;
+				case 34:
+					num = 27;
+					break;
+				case 36:
+					num = 28;
+					break;
+				case 48:
+				case 49:
+				case 50:
+				case 51:
+				case 52:
+				case 53:
+				case 54:
+				case 55:
+				case 56:
+				case 57:
+					num = 32;
+					break;
+				case 111:
+					num = 15;
+					break;
+				case 97:
+				{
+					int num2 = input.LA(2);
+					num = ((num2 == 67 || num2 == 99) ? 31 : 1);
+					break;
+				}
+				case 62:
+					num = 36;
+					break;
+				case 61:
+					num = 37;
+					break;
+				case 40:
+					num = 38;
+					break;
+				case 41:
+					num = 39;
+					break;
+				case 9:
+				case 10:
+				case 12:
+				case 13:
+				case 32:
+					num = 40;
+					break;
+				default:
+					throw new NoViableAltException("", 13, 0, input);
+				}
+			}
+			finally
+			{
+			}
+			switch (num)
+			{
+			case 1:
+				mA();
+				break;
+			case 2:
+				mB();
+				break;
+			case 3:
+				mC();
+				break;
+			case 4:
+				mD();
+				break;
+			case 5:
+				mE();
+				break;
+			case 6:
+				mF();
+				break;
+			case 7:
+				mG();
+				break;
+			case 8:
+				mH();
+				break;
+			case 9:
+				mI();
+				break;
+			case 10:
+				mJ();
+				break;
+			case 11:
+				mK();
+				break;
+			case 12:
+				mL();
+				break;
+			case 13:
+				mM();
+				break;
+			case 14:
+				mN();
+				break;
+			case 15:
+				mO();
+				break;
+			case 16:
+				mP();
+				break;
+			case 17:
+				mQ();
+				break;
+			case 18:
+				mR();
+				break;
+			case 19:
+				mS();
+				break;
+			case 20:
+				mT();
+				break;
+			case 21:
+				mU();
+				break;
+			case 22:
+				mV();
+				break;
+			case 23:
+				mW();
+				break;
+			case 24:
+				mX();
+				break;
+			case 25:
+				mY();
+				break;
+			case 26:
+				mZ();
+				break;
+			case 27:
+				mQUOTED_VALUE();
+				break;
+			case 28:
+				mFLAGNAME();
+				break;
+			case 29:
+				mGAME_VERSION();
+				break;
+			case 30:
+				mMANAGER_VERSION();
+				break;
+			case 31:
+				mFILESTATE();
+				break;
+			case 32:
+				mVERSION();
+				break;
+			case 33:
+				mOR();
+				break;
+			case 34:
+				mAND();
+				break;
+			case 35:
+				mIS();
+				break;
+			case 36:
+				mATLEAST();
+				break;
+			case 37:
+				mEQUALS();
+				break;
+			case 38:
+				mLB();
+				break;
+			case 39:
+				mRB();
+				break;
+			case 40:
+				mWHITESPACE();
+				break;
+			}
+		}
+
+		protected override void InitDFAs()
+		{
+			base.InitDFAs();
+			dfa9 = new DFA9(this);
+			dfa7 = new DFA7(this);
+		}
+	}
+}
