@@ -12,13 +12,13 @@ namespace FomodInstaller.Scripting.XmlScript
 	{
 		private sealed class DFA9 : DFA
 		{
-			private const string DFA9_eotS = "\u0005\uFFFF";
+			private const string DFA9_eotS = "\u0004\uffff\u0001\u0002";
 
 			private const string DFA9_eofS = "\u0005\uFFFF";
 
-			private const string DFA9_minS = "\u0001.\u0001\n\u0002\uFFFF\u0001\uFFFF";
+			private const string DFA9_minS = "\u0001.\u00010\u0002\uffff\u0001.";
 
-			private const string DFA9_maxS = "\u00019\u0001\n\u0002\uFFFF\u0001\uFFFF";
+			private const string DFA9_maxS = "\u0001.\u00019\u0002\uffff\u00019";
 
 			private const string DFA9_acceptS = "\u0002\uFFFF\u0001\u0002\u0001\u0001\u0001\uFFFF";
 
@@ -42,11 +42,11 @@ namespace FomodInstaller.Scripting.XmlScript
 
 			static DFA9()
 			{
-				DFA9_transitionS = new string[5] { "\u0001\u0001", "\n\u0002", "", "", "" };
-				DFA9_eot = DFA.UnpackEncodedString("\u0005\uffff");
+				DFA9_transitionS = new string[5] { "\u0001\u0001", "\n\u0004", "", "", "\u0001\u0003\u0001\uffff\n\u0004" };
+				DFA9_eot = DFA.UnpackEncodedString("\u0004\uffff\u0001\u0002");
 				DFA9_eof = DFA.UnpackEncodedString("\u0005\uffff");
-				DFA9_min = DFA.UnpackEncodedStringToUnsignedChars("\u0001.\u0001\n\u0002\uffff\u0001\uffff");
-				DFA9_max = DFA.UnpackEncodedStringToUnsignedChars("\u00019\u0001\n\u0002\uffff\u0001\uffff");
+				DFA9_min = DFA.UnpackEncodedStringToUnsignedChars("\u0001.\u00010\u0002\uffff\u0001.");
+				DFA9_max = DFA.UnpackEncodedStringToUnsignedChars("\u0001.\u00019\u0002\uffff\u00019");
 				DFA9_accept = DFA.UnpackEncodedString("\u0002\uffff\u0001\u0002\u0001\u0001\u0001\uffff");
 				DFA9_special = DFA.UnpackEncodedString("\u0005\uffff}>");
 				int num = DFA9_transitionS.Length;
@@ -79,13 +79,13 @@ namespace FomodInstaller.Scripting.XmlScript
 
 		private sealed class DFA7 : DFA
 		{
-			private const string DFA7_eotS = "\a\uffff";
+			private const string DFA7_eotS = "\u0006\uffff\u0001\u0003";
 
 			private const string DFA7_eofS = "\a\uffff";
 
-			private const string DFA7_minS = "\u0001.\u0001\n\u0001.\u0002\uffff\u0001\uffff\u0001.";
+			private const string DFA7_minS = "\u0001.\u00010\u0001.\u0002\uffff\u00010\u0001.";
 
-			private const string DFA7_maxS = "\u00019\u0001\n\u0001:\u0002\uffff\u0001\uffff\u0001:";
+			private const string DFA7_maxS = "\u0001.\u00019\u00019\u0002\uffff\u00019\u00019";
 
 			private const string DFA7_acceptS = "\u0003\uffff\u0001\u0002\u0001\u0001\u0003\uffff";
 
@@ -109,11 +109,11 @@ namespace FomodInstaller.Scripting.XmlScript
 
 			static DFA7()
 			{
-				DFA7_transitionS = new string[7] { "\u0001\u0001", "\n\u0002", "\n\u0004\t\uffff\u0001\u0003", "\n\u0004", "", "", "\n\u0005\t\uffff\u0001\u0006" };
-				DFA7_eot = DFA.UnpackEncodedString("\a\uffff");
+				DFA7_transitionS = new string[7] { "\u0001\u0001", "\n\u0002", "\u0001\u0005\u0001\uffff\n\u0002", "", "", "\n\u0006", "\u0001\u0004\u0001\uffff\n\u0006" };
+				DFA7_eot = DFA.UnpackEncodedString("\u0006\uffff\u0001\u0003");
 				DFA7_eof = DFA.UnpackEncodedString("\a\uffff");
-				DFA7_min = DFA.UnpackEncodedStringToUnsignedChars("\u0001.\u0001\n\u0001.\u0002\uffff\u0001\uffff\u0001.");
-				DFA7_max = DFA.UnpackEncodedStringToUnsignedChars("\u00019\u0001\n\u0001:\u0002\uffff\u0001\uffff\u0001:");
+				DFA7_min = DFA.UnpackEncodedStringToUnsignedChars("\u0001.\u00010\u0001.\u0002\uffff\u00010\u0001.");
+				DFA7_max = DFA.UnpackEncodedStringToUnsignedChars("\u0001.\u00019\u00019\u0002\uffff\u00019\u00019");
 				DFA7_accept = DFA.UnpackEncodedString("\u0003\uffff\u0001\u0002\u0001\u0001\u0003\uffff");
 				DFA7_special = DFA.UnpackEncodedString("\a\uffff}>");
 				int num = DFA7_transitionS.Length;
