@@ -1,6 +1,7 @@
 #pragma warning disable 168, 219
 #pragma warning disable 162
 
+using Antlr.Runtime;
 using FomodInstaller.Util.Antlr;
 
 
@@ -8,7 +9,1238 @@ namespace  FomodInstaller.Scripting.ModScript
 {
 public partial class ModScriptLexer : AntlrLexerBase
 {
+    public const int EOF=-1;
+    public const int A=4;
+    public const int ALPHA_CHAR=5;
+    public const int ARG_SEPARATOR=6;
+    public const int B=7;
+    public const int BLOCK=8;
+    public const int BREAK=9;
+    public const int C=10;
+    public const int CASE=11;
+    public const int CONTINUE=12;
+    public const int COUNT=13;
+    public const int D=14;
+    public const int DEFAULT=15;
+    public const int E=16;
+    public const int EACH=17;
+    public const int ELSE=18;
+    public const int ENDFOR=19;
+    public const int ENDIF=20;
+    public const int ENDSELECT=21;
+    public const int ESC_QUOTE=22;
+    public const int EXECLINES=23;
+    public const int EXIT=24;
+    public const int F=25;
+    public const int FATALERROR=26;
+    public const int FOR=27;
+    public const int FUNC_NAME=28;
+    public const int G=29;
+    public const int GOTO=30;
+    public const int H=31;
+    public const int I=32;
+    public const int IDENTIFIER=33;
+    public const int IF=34;
+    public const int IF_NOT=35;
+    public const int J=36;
+    public const int K=37;
+    public const int L=38;
+    public const int LABEL=39;
+    public const int M=40;
+    public const int N=41;
+    public const int NEWLINE=42;
+    public const int NL_CHAR=43;
+    public const int NUMBER=44;
+    public const int O=45;
+    public const int P=46;
+    public const int Q=47;
+    public const int QUOTED_LITERAL=48;
+    public const int R=49;
+    public const int RETURN=50;
+    public const int S=51;
+    public const int SELECT=52;
+    public const int SELECTMANY=53;
+    public const int SELECTMANYWITHDESCRIPTIONS=54;
+    public const int SELECTMANYWITHDESCRIPTIONSANDPREVIEWS=55;
+    public const int SELECTMANYWITHPREVIEW=56;
+    public const int SELECTSTRING=57;
+    public const int SELECTVAR=58;
+    public const int SELECTWITHDESCRIPTIONS=59;
+    public const int SELECTWITHDESCRIPTIONSANDPREVIEWS=60;
+    public const int SELECTWITHPREVIEW=61;
+    public const int STRING_LITERAL=62;
+    public const int T=63;
+    public const int U=64;
+    public const int V=65;
+    public const int VARIABLE=66;
+    public const int W=67;
+    public const int WHITESPACE=68;
+    public const int WS_CHAR=69;
+    public const int X=70;
+    public const int Y=71;
+    public const int Z=72;
+    public const int HIDDEN=99;
+
+    public ModScriptLexer()
+    {
+    }
+
+    public ModScriptLexer(ICharStream input)
+        : this(input, new RecognizerSharedState())
+    {
+    }
+
+    public ModScriptLexer(ICharStream input, RecognizerSharedState state)
+        : base(input, state)
+    {
+    }
+
+    public override string GrammarFileName { get { return "ModScriptLexer.g"; } }
+
+    [GrammarRule("IF")]
+    private void mIF()
+    {
+        int type = IF;
+        int channel = DefaultTokenChannel;
+        mI();
+        mF();
+        state.type = type;
+        state.channel = channel;
+    }
+
+    [GrammarRule("IF_NOT")]
+    private void mIF_NOT()
+    {
+        int type = IF_NOT;
+        int channel = DefaultTokenChannel;
+        mI();
+        mF();
+        mN();
+        mO();
+        mT();
+        state.type = type;
+        state.channel = channel;
+    }
+
+    [GrammarRule("ELSE")]
+    private void mELSE()
+    {
+        int type = ELSE;
+        int channel = DefaultTokenChannel;
+        mE();
+        mL();
+        mS();
+        mE();
+        state.type = type;
+        state.channel = channel;
+    }
+
+    [GrammarRule("ENDIF")]
+    private void mENDIF()
+    {
+        int type = ENDIF;
+        int channel = DefaultTokenChannel;
+        mE();
+        mN();
+        mD();
+        mI();
+        mF();
+        state.type = type;
+        state.channel = channel;
+    }
+
+    [GrammarRule("FOR")]
+    private void mFOR()
+    {
+        int type = FOR;
+        int channel = DefaultTokenChannel;
+        mF();
+        mO();
+        mR();
+        state.type = type;
+        state.channel = channel;
+    }
+
+    [GrammarRule("EACH")]
+    private void mEACH()
+    {
+        int type = EACH;
+        int channel = DefaultTokenChannel;
+        mE();
+        mA();
+        mC();
+        mH();
+        state.type = type;
+        state.channel = channel;
+    }
+
+    [GrammarRule("COUNT")]
+    private void mCOUNT()
+    {
+        int type = COUNT;
+        int channel = DefaultTokenChannel;
+        mC();
+        mO();
+        mU();
+        mN();
+        mT();
+        state.type = type;
+        state.channel = channel;
+    }
+
+    [GrammarRule("ENDFOR")]
+    private void mENDFOR()
+    {
+        int type = ENDFOR;
+        int channel = DefaultTokenChannel;
+        mE();
+        mN();
+        mD();
+        mF();
+        mO();
+        mR();
+        state.type = type;
+        state.channel = channel;
+    }
+
+    [GrammarRule("SELECT")]
+    private void mSELECT()
+    {
+        int type = SELECT;
+        int channel = DefaultTokenChannel;
+        mS();
+        mE();
+        mL();
+        mE();
+        mC();
+        mT();
+        state.type = type;
+        state.channel = channel;
+    }
+
+    [GrammarRule("SELECTMANY")]
+    private void mSELECTMANY()
+    {
+        int type = SELECTMANY;
+        int channel = DefaultTokenChannel;
+        mS();
+        mE();
+        mL();
+        mE();
+        mC();
+        mT();
+        mM();
+        mA();
+        mN();
+        mY();
+        state.type = type;
+        state.channel = channel;
+    }
+
+    [GrammarRule("SELECTWITHPREVIEW")]
+    private void mSELECTWITHPREVIEW()
+    {
+        int type = SELECTWITHPREVIEW;
+        int channel = DefaultTokenChannel;
+        mS();
+        mE();
+        mL();
+        mE();
+        mC();
+        mT();
+        mW();
+        mI();
+        mT();
+        mH();
+        mP();
+        mR();
+        mE();
+        mV();
+        mI();
+        mE();
+        mW();
+        state.type = type;
+        state.channel = channel;
+    }
+
+    [GrammarRule("SELECTMANYWITHPREVIEW")]
+    private void mSELECTMANYWITHPREVIEW()
+    {
+        int type = SELECTMANYWITHPREVIEW;
+        int channel = DefaultTokenChannel;
+        mS();
+        mE();
+        mL();
+        mE();
+        mC();
+        mT();
+        mM();
+        mA();
+        mN();
+        mY();
+        mW();
+        mI();
+        mT();
+        mH();
+        mP();
+        mR();
+        mE();
+        mV();
+        mI();
+        mE();
+        mW();
+        state.type = type;
+        state.channel = channel;
+    }
+
+    [GrammarRule("SELECTWITHDESCRIPTIONS")]
+    private void mSELECTWITHDESCRIPTIONS()
+    {
+        int type = SELECTWITHDESCRIPTIONS;
+        int channel = DefaultTokenChannel;
+        mS();
+        mE();
+        mL();
+        mE();
+        mC();
+        mT();
+        mW();
+        mI();
+        mT();
+        mH();
+        mD();
+        mE();
+        mS();
+        mC();
+        mR();
+        mI();
+        mP();
+        mT();
+        mI();
+        mO();
+        mN();
+        mS();
+        state.type = type;
+        state.channel = channel;
+    }
+
+    [GrammarRule("SELECTMANYWITHDESCRIPTIONS")]
+    private void mSELECTMANYWITHDESCRIPTIONS()
+    {
+        int type = SELECTMANYWITHDESCRIPTIONS;
+        int channel = DefaultTokenChannel;
+        mS();
+        mE();
+        mL();
+        mE();
+        mC();
+        mT();
+        mM();
+        mA();
+        mN();
+        mY();
+        mW();
+        mI();
+        mT();
+        mH();
+        mD();
+        mE();
+        mS();
+        mC();
+        mR();
+        mI();
+        mP();
+        mT();
+        mI();
+        mO();
+        mN();
+        mS();
+        state.type = type;
+        state.channel = channel;
+    }
+
+    [GrammarRule("SELECTWITHDESCRIPTIONSANDPREVIEWS")]
+    private void mSELECTWITHDESCRIPTIONSANDPREVIEWS()
+    {
+        int type = SELECTWITHDESCRIPTIONSANDPREVIEWS;
+        int channel = DefaultTokenChannel;
+        mS();
+        mE();
+        mL();
+        mE();
+        mC();
+        mT();
+        mW();
+        mI();
+        mT();
+        mH();
+        mD();
+        mE();
+        mS();
+        mC();
+        mR();
+        mI();
+        mP();
+        mT();
+        mI();
+        mO();
+        mN();
+        mS();
+        mA();
+        mN();
+        mD();
+        mP();
+        mR();
+        mE();
+        mV();
+        mI();
+        mE();
+        mW();
+        mS();
+        state.type = type;
+        state.channel = channel;
+    }
+
+    [GrammarRule("SELECTMANYWITHDESCRIPTIONSANDPREVIEWS")]
+    private void mSELECTMANYWITHDESCRIPTIONSANDPREVIEWS()
+    {
+        int type = SELECTMANYWITHDESCRIPTIONSANDPREVIEWS;
+        int channel = DefaultTokenChannel;
+        mS();
+        mE();
+        mL();
+        mE();
+        mC();
+        mT();
+        mM();
+        mA();
+        mN();
+        mY();
+        mW();
+        mI();
+        mT();
+        mH();
+        mD();
+        mE();
+        mS();
+        mC();
+        mR();
+        mI();
+        mP();
+        mT();
+        mI();
+        mO();
+        mN();
+        mS();
+        mA();
+        mN();
+        mD();
+        mP();
+        mR();
+        mE();
+        mV();
+        mI();
+        mE();
+        mW();
+        mS();
+        state.type = type;
+        state.channel = channel;
+    }
+
+    [GrammarRule("SELECTVAR")]
+    private void mSELECTVAR()
+    {
+        int type = SELECTVAR;
+        int channel = DefaultTokenChannel;
+        mS();
+        mE();
+        mL();
+        mE();
+        mC();
+        mT();
+        mV();
+        mA();
+        mR();
+        state.type = type;
+        state.channel = channel;
+    }
+
+    [GrammarRule("SELECTSTRING")]
+    private void mSELECTSTRING()
+    {
+        int type = SELECTSTRING;
+        int channel = DefaultTokenChannel;
+        mS();
+        mE();
+        mL();
+        mE();
+        mC();
+        mT();
+        mS();
+        mT();
+        mR();
+        mI();
+        mN();
+        mG();
+        state.type = type;
+        state.channel = channel;
+    }
+
+    [GrammarRule("CASE")]
+    private void mCASE()
+    {
+        int type = CASE;
+        int channel = DefaultTokenChannel;
+        mC();
+        mA();
+        mS();
+        mE();
+        state.type = type;
+        state.channel = channel;
+    }
+
+    [GrammarRule("DEFAULT")]
+    private void mDEFAULT()
+    {
+        int type = DEFAULT;
+        int channel = DefaultTokenChannel;
+        mD();
+        mE();
+        mF();
+        mA();
+        mU();
+        mL();
+        mT();
+        state.type = type;
+        state.channel = channel;
+    }
+
+    [GrammarRule("ENDSELECT")]
+    private void mENDSELECT()
+    {
+        int type = ENDSELECT;
+        int channel = DefaultTokenChannel;
+        mE();
+        mN();
+        mD();
+        mS();
+        mE();
+        mL();
+        mE();
+        mC();
+        mT();
+        state.type = type;
+        state.channel = channel;
+    }
+
+    [GrammarRule("BREAK")]
+    private void mBREAK()
+    {
+        int type = BREAK;
+        int channel = DefaultTokenChannel;
+        mB();
+        mR();
+        mE();
+        mA();
+        mK();
+        state.type = type;
+        state.channel = channel;
+    }
+
+    [GrammarRule("CONTINUE")]
+    private void mCONTINUE()
+    {
+        int type = CONTINUE;
+        int channel = DefaultTokenChannel;
+        mC();
+        mO();
+        mN();
+        mT();
+        mI();
+        mN();
+        mU();
+        mE();
+        state.type = type;
+        state.channel = channel;
+    }
+
+    [GrammarRule("EXIT")]
+    private void mEXIT()
+    {
+        int type = EXIT;
+        int channel = DefaultTokenChannel;
+        mE();
+        mX();
+        mI();
+        mT();
+        state.type = type;
+        state.channel = channel;
+    }
+
+    [GrammarRule("RETURN")]
+    private void mRETURN()
+    {
+        int type = RETURN;
+        int channel = DefaultTokenChannel;
+        mR();
+        mE();
+        mT();
+        mU();
+        mR();
+        mN();
+        state.type = type;
+        state.channel = channel;
+    }
+
+    [GrammarRule("FATALERROR")]
+    private void mFATALERROR()
+    {
+        int type = FATALERROR;
+        int channel = DefaultTokenChannel;
+        mF();
+        mA();
+        mT();
+        mA();
+        mL();
+        mE();
+        mR();
+        mR();
+        mO();
+        mR();
+        state.type = type;
+        state.channel = channel;
+    }
+
+    [GrammarRule("GOTO")]
+    private void mGOTO()
+    {
+        int type = GOTO;
+        int channel = DefaultTokenChannel;
+        mG();
+        mO();
+        mT();
+        mO();
+        state.type = type;
+        state.channel = channel;
+    }
+
+    [GrammarRule("LABEL")]
+    private void mLABEL()
+    {
+        int type = LABEL;
+        int channel = DefaultTokenChannel;
+        mL();
+        mA();
+        mB();
+        mE();
+        mL();
+        state.type = type;
+        state.channel = channel;
+    }
+
+    [GrammarRule("EXECLINES")]
+    private void mEXECLINES()
+    {
+        int type = EXECLINES;
+        int channel = DefaultTokenChannel;
+        mE();
+        mX();
+        mE();
+        mC();
+        mL();
+        mI();
+        mN();
+        mE();
+        mS();
+        state.type = type;
+        state.channel = channel;
+    }
+
+    [GrammarRule("BLOCK")]
+    private void mBLOCK()
+    {
+        int type = BLOCK;
+        int channel = DefaultTokenChannel;
+        mB();
+        mL();
+        mO();
+        mC();
+        mK();
+        mWHITESPACE();
+        state.type = type;
+        state.channel = channel;
+    }
+
+    [GrammarRule("NEWLINE")]
+    private void mNEWLINE()
+    {
+        int type = NEWLINE;
+        int channel = DefaultTokenChannel;
+        int cnt1 = 0;
+        while (input.LA(1) == '\r' || input.LA(1) == '\n')
+        {
+            mNL_CHAR();
+            cnt1++;
+        }
+        if (cnt1 < 1)
+        {
+            throw new EarlyExitException(1, input);
+        }
+        state.type = type;
+        state.channel = channel;
+    }
+
+    [GrammarRule("WHITESPACE")]
+    private void mWHITESPACE()
+    {
+        int type = WHITESPACE;
+        int channel = DefaultTokenChannel;
+        int cnt2 = 0;
+        while (input.LA(1) == '\t' || input.LA(1) == '\f' || input.LA(1) == ' ')
+        {
+            mWS_CHAR();
+            cnt2++;
+        }
+        if (cnt2 < 1)
+        {
+            throw new EarlyExitException(2, input);
+        }
+        channel = HIDDEN;
+        state.type = type;
+        state.channel = channel;
+    }
+
+    [GrammarRule("ARG_SEPARATOR")]
+    private void mARG_SEPARATOR()
+    {
+        int type = ARG_SEPARATOR;
+        int channel = DefaultTokenChannel;
+        Match(',');
+        state.type = type;
+        state.channel = channel;
+    }
+
+    [GrammarRule("FUNC_NAME")]
+    private void mFUNC_NAME()
+    {
+        int type = FUNC_NAME;
+        int channel = DefaultTokenChannel;
+        int cnt3 = 0;
+        while (IsLetterChar7(input.LA(1)))
+        {
+            mALPHA_CHAR();
+            cnt3++;
+        }
+        if (cnt3 < 1)
+        {
+            throw new EarlyExitException(3, input);
+        }
+        state.type = type;
+        state.channel = channel;
+    }
+
+    [GrammarRule("IDENTIFIER")]
+    private void mIDENTIFIER()
+    {
+        int type = IDENTIFIER;
+        int channel = DefaultTokenChannel;
+        int cnt4 = 0;
+        while (IsLetterChar7(input.LA(1)) || IsNamePartChar7(input.LA(1)))
+        {
+            input.Consume();
+            cnt4++;
+        }
+        if (cnt4 < 1)
+        {
+            throw new EarlyExitException(4, input);
+        }
+        state.type = type;
+        state.channel = channel;
+    }
+
+    [GrammarRule("VARIABLE")]
+    private void mVARIABLE()
+    {
+        int type = VARIABLE;
+        int channel = DefaultTokenChannel;
+        Match('%');
+        mIDENTIFIER();
+        Match('%');
+        state.type = type;
+        state.channel = channel;
+    }
+
+    [GrammarRule("QUOTED_LITERAL")]
+    private void mQUOTED_LITERAL()
+    {
+        int type = QUOTED_LITERAL;
+        int channel = DefaultTokenChannel;
+        Match('"');
+        while (true)
+        {
+            // An escaped quote that a line break or the end of input follows can't be inside the
+            // literal: its backslash is content and its quote closes the literal.
+            int alt5 = 3;
+            int LA5_0 = input.LA(1);
+            int LA5_2 = input.LA(3);
+            if (LA5_0 == '\\' && input.LA(2) == '"' && LA5_2 != '\r' && LA5_2 != '\n' && LA5_2 != EOF)
+            {
+                alt5 = 1;
+            }
+            else if (LA5_0 != '"' && LA5_0 != '\r' && LA5_0 != '\n' && LA5_0 != EOF)
+            {
+                alt5 = 2;
+            }
+
+            if (alt5 == 1)
+            {
+                mESC_QUOTE();
+            }
+            else if (alt5 == 2)
+            {
+                input.Consume();
+            }
+            else
+            {
+                break;
+            }
+        }
+        Match('"');
+        state.type = type;
+        state.channel = channel;
+    }
+
+    [GrammarRule("STRING_LITERAL")]
+    private void mSTRING_LITERAL()
+    {
+        int type = STRING_LITERAL;
+        int channel = DefaultTokenChannel;
+        if (input.LA(1) == '%')
+        {
+            mVARIABLE();
+        }
+        else
+        {
+            MatchSet(IsNonBlankChar7(input.LA(1)));
+        }
+        while (IsNonBlankChar7(input.LA(1)))
+        {
+            input.Consume();
+        }
+        state.type = type;
+        state.channel = channel;
+    }
+
+    [GrammarRule("ESC_QUOTE")]
+    private void mESC_QUOTE()
+    {
+        Match("\\\"");
+    }
+
+    [GrammarRule("NL_CHAR")]
+    private void mNL_CHAR()
+    {
+        MatchSet(input.LA(1) == '\r' || input.LA(1) == '\n');
+    }
+
+    [GrammarRule("WS_CHAR")]
+    private void mWS_CHAR()
+    {
+        MatchSet(input.LA(1) == '\t' || input.LA(1) == '\f' || input.LA(1) == ' ');
+    }
+
+    [GrammarRule("ALPHA_CHAR")]
+    private void mALPHA_CHAR()
+    {
+        MatchSet(IsLetterChar7(input.LA(1)));
+    }
+
+    [GrammarRule("A")]
+    private void mA()
+    {
+        MatchSet(input.LA(1) == 'A' || input.LA(1) == 'a');
+    }
+
+    [GrammarRule("B")]
+    private void mB()
+    {
+        MatchSet(input.LA(1) == 'B' || input.LA(1) == 'b');
+    }
+
+    [GrammarRule("C")]
+    private void mC()
+    {
+        MatchSet(input.LA(1) == 'C' || input.LA(1) == 'c');
+    }
+
+    [GrammarRule("D")]
+    private void mD()
+    {
+        MatchSet(input.LA(1) == 'D' || input.LA(1) == 'd');
+    }
+
+    [GrammarRule("E")]
+    private void mE()
+    {
+        MatchSet(input.LA(1) == 'E' || input.LA(1) == 'e');
+    }
+
+    [GrammarRule("F")]
+    private void mF()
+    {
+        MatchSet(input.LA(1) == 'F' || input.LA(1) == 'f');
+    }
+
+    [GrammarRule("G")]
+    private void mG()
+    {
+        MatchSet(input.LA(1) == 'G' || input.LA(1) == 'g');
+    }
+
+    [GrammarRule("H")]
+    private void mH()
+    {
+        MatchSet(input.LA(1) == 'H' || input.LA(1) == 'h');
+    }
+
+    [GrammarRule("I")]
+    private void mI()
+    {
+        MatchSet(input.LA(1) == 'I' || input.LA(1) == 'i');
+    }
+
+    [GrammarRule("K")]
+    private void mK()
+    {
+        MatchSet(input.LA(1) == 'K' || input.LA(1) == 'k');
+    }
+
+    [GrammarRule("L")]
+    private void mL()
+    {
+        MatchSet(input.LA(1) == 'L' || input.LA(1) == 'l');
+    }
+
+    [GrammarRule("M")]
+    private void mM()
+    {
+        MatchSet(input.LA(1) == 'M' || input.LA(1) == 'm');
+    }
+
+    [GrammarRule("N")]
+    private void mN()
+    {
+        MatchSet(input.LA(1) == 'N' || input.LA(1) == 'n');
+    }
+
+    [GrammarRule("O")]
+    private void mO()
+    {
+        MatchSet(input.LA(1) == 'O' || input.LA(1) == 'o');
+    }
+
+    [GrammarRule("P")]
+    private void mP()
+    {
+        MatchSet(input.LA(1) == 'P' || input.LA(1) == 'p');
+    }
+
+    [GrammarRule("R")]
+    private void mR()
+    {
+        MatchSet(input.LA(1) == 'R' || input.LA(1) == 'r');
+    }
+
+    [GrammarRule("S")]
+    private void mS()
+    {
+        MatchSet(input.LA(1) == 'S' || input.LA(1) == 's');
+    }
+
+    [GrammarRule("T")]
+    private void mT()
+    {
+        MatchSet(input.LA(1) == 'T' || input.LA(1) == 't');
+    }
+
+    [GrammarRule("U")]
+    private void mU()
+    {
+        MatchSet(input.LA(1) == 'U' || input.LA(1) == 'u');
+    }
+
+    [GrammarRule("V")]
+    private void mV()
+    {
+        MatchSet(input.LA(1) == 'V' || input.LA(1) == 'v');
+    }
+
+    [GrammarRule("W")]
+    private void mW()
+    {
+        MatchSet(input.LA(1) == 'W' || input.LA(1) == 'w');
+    }
+
+    [GrammarRule("X")]
+    private void mX()
+    {
+        MatchSet(input.LA(1) == 'X' || input.LA(1) == 'x');
+    }
+
+    [GrammarRule("Y")]
+    private void mY()
+    {
+        MatchSet(input.LA(1) == 'Y' || input.LA(1) == 'y');
+    }
+
+    /// <summary>
+    /// Consumes the next character where the caller found it in the set; else reports it as a
+    /// mismatched set, as a rule's set match does.
+    /// </summary>
+    private void MatchSet(bool inSet)
+    {
+        if (inSet)
+        {
+            input.Consume();
+            return;
+        }
+        MismatchedSetException mse = new MismatchedSetException(null, input);
+        Recover(mse);
+        throw mse;
+    }
+
+    public override void mTokens()
+    {
+        int alt7 = 38;
+        try
+        {
+            alt7 = dfa7.Predict(input);
+        }
+        catch (NoViableAltException)
+        {
+            throw;
+        }
+        switch (alt7)
+        {
+        case 1:
+            mARG_SEPARATOR();
+            break;
+        case 2:
+            mBLOCK();
+            break;
+        case 3:
+            mBREAK();
+            break;
+        case 4:
+            mCASE();
+            break;
+        case 5:
+            mCONTINUE();
+            break;
+        case 6:
+            mCOUNT();
+            break;
+        case 7:
+            mDEFAULT();
+            break;
+        case 8:
+            mEACH();
+            break;
+        case 9:
+            mELSE();
+            break;
+        case 10:
+            mENDFOR();
+            break;
+        case 11:
+            mENDIF();
+            break;
+        case 12:
+            mENDSELECT();
+            break;
+        case 13:
+            mEXECLINES();
+            break;
+        case 14:
+            mEXIT();
+            break;
+        case 15:
+            mFATALERROR();
+            break;
+        case 16:
+            mFOR();
+            break;
+        case 17:
+            mFUNC_NAME();
+            break;
+        case 18:
+            mGOTO();
+            break;
+        case 19:
+            mIDENTIFIER();
+            break;
+        case 20:
+            mIF();
+            break;
+        case 21:
+            mIF_NOT();
+            break;
+        case 22:
+            mLABEL();
+            break;
+        case 23:
+            mNEWLINE();
+            break;
+        case 24:
+            mQUOTED_LITERAL();
+            break;
+        case 25:
+            mRETURN();
+            break;
+        case 26:
+            mSELECT();
+            break;
+        case 27:
+            mSELECTMANY();
+            break;
+        case 28:
+            mSELECTMANYWITHDESCRIPTIONS();
+            break;
+        case 29:
+            mSELECTMANYWITHDESCRIPTIONSANDPREVIEWS();
+            break;
+        case 30:
+            mSELECTMANYWITHPREVIEW();
+            break;
+        case 31:
+            mSELECTSTRING();
+            break;
+        case 32:
+            mSELECTVAR();
+            break;
+        case 33:
+            mSELECTWITHDESCRIPTIONS();
+            break;
+        case 34:
+            mSELECTWITHDESCRIPTIONSANDPREVIEWS();
+            break;
+        case 35:
+            mSELECTWITHPREVIEW();
+            break;
+        case 36:
+            mSTRING_LITERAL();
+            break;
+        case 37:
+            mVARIABLE();
+            break;
+        case 38:
+            mWHITESPACE();
+            break;
+        }
+    }
+
     #region DFA
+    private class DFA7 : DFA
+    {
+        private const string DFA7_eotS =
+            "\u00e4\uffff";
+        private const string DFA7_eofS =
+            "\u00e4\uffff";
+        private const string DFA7_minS =
+            "\u0011\uffff\u0001-\u0017\uffff\u0001%\u00ba\uffff";
+        private const string DFA7_maxS =
+            "\u0011\uffff\u0001|\u0017\uffff\u0001|\u00ba\uffff";
+        private const string DFA7_acceptS =
+            "\u0001\uffff\u0001\u0017\u0001&\u000a\uffff\u0001\u0001\u0004\uffff\u0001$\u0001\u0011\u0013\uffff\u0001\u0018\u0001\u0013\u0007\uffff\u0001\u0014\u0013\uffff\u0001\u0010\u000e\uffff"+
+            "\u0001%\u0002\uffff\u0001\u0012\u0003\uffff\u0001\u0009\u0003\uffff\u0001\u000e\u0001\uffff\u0001\u0008\u0002\uffff\u0001\u0004\u0003\uffff\u0001\u0002\u0001\u0003\u0001\u0016\u0001\uffff"+
+            "\u0001\u0015\u0001\u000b\u0004\uffff\u0001\u0006\u0004\uffff\u0001\u000a\u0003\uffff\u0001\u001a\u0005\uffff\u0001\u0019\u0008\uffff\u0001\u0007\u0003\uffff\u0001\u0005\u0005\uffff\u0001\u000c"+
+            "\u0001\u000d\u0002\uffff\u0001\u0020\u0001\uffff\u0001\u000f\u0002\uffff\u0001\u001b\u0009\uffff\u0001\u001f\u0010\uffff\u0001#\u000d\uffff\u0001\u001e\u0001!\u0009\uffff\u0001\u001c"+
+            "\u000d\uffff\u0001\u0022\u0004\uffff\u0001\u001d";
+        private const string DFA7_specialS =
+            "\u0001\u0000\u0002\uffff\u0001\u0001\u0001\u0002\u0001\u0003\u0001\u0004\u0001\u0005\u0001\u0006\u0001\u0007\u0001\u0008\u0001\u0009\u0001\u000a\u0001\uffff\u0001\u000b\u0001\u000c\u0001\u000d"+
+            "\u0003\uffff\u0001\u000e\u0001\u000f\u0001\u0010\u0001\u0011\u0001\u0012\u0001\u0013\u0001\u0014\u0001\u0015\u0001\u0016\u0001\u0017\u0001\u0018\u0001\u0019\u0001\u001a\u0001\u001b\u0001\u001c"+
+            "\u0001\u001d\u0001\u001e\u0001\u001f\u0001\u0020\u0003\uffff\u0001!\u0001\u0022\u0001#\u0001$\u0001%\u0001&\u0001\uffff\u0001'\u0001(\u0001)\u0001*"+
+            "\u0001+\u0001,\u0001-\u0001.\u0001/\u00010\u00011\u00012\u00013\u00014\u00015\u00016\u00017\u00018\u00019\u0001\uffff"+
+            "\u0001:\u0001;\u0001<\u0001=\u0001>\u0001?\u0001@\u0001A\u0001B\u0001C\u0001D\u0001E\u0001F\u0001G\u0001\uffff\u0001H"+
+            "\u0001I\u0001\uffff\u0001J\u0001K\u0001L\u0001\uffff\u0001M\u0001N\u0001O\u0001\uffff\u0001P\u0001\uffff\u0001Q\u0001R\u0001\uffff\u0001S"+
+            "\u0001T\u0001U\u0003\uffff\u0001V\u0002\uffff\u0001W\u0001X\u0001Y\u0001Z\u0001\uffff\u0001[\u0001\u005c\u0001]\u0001^\u0001\uffff\u0001_"+
+            "\u0001`\u0001a\u0001\uffff\u0001b\u0001c\u0001d\u0001e\u0001f\u0001\uffff\u0001g\u0001h\u0001i\u0001j\u0001k\u0001l\u0001m"+
+            "\u0001n\u0001\uffff\u0001o\u0001p\u0001q\u0001\uffff\u0001r\u0001s\u0001t\u0001u\u0001v\u0002\uffff\u0001w\u0001x\u0001\uffff\u0001y"+
+            "\u0001\uffff\u0001z\u0001{\u0001\uffff\u0001|\u0001}\u0001~\u0001\u007f\u0001\u0080\u0001\u0081\u0001\u0082\u0001\u0083\u0001\u0084\u0001\uffff\u0001\u0085\u0001\u0086"+
+            "\u0001\u0087\u0001\u0088\u0001\u0089\u0001\u008a\u0001\u008b\u0001\u008c\u0001\u008d\u0001\u008e\u0001\u008f\u0001\u0090\u0001\u0091\u0001\u0092\u0001\u0093\u0001\u0094\u0001\uffff\u0001\u0095"+
+            "\u0001\u0096\u0001\u0097\u0001\u0098\u0001\u0099\u0001\u009a\u0001\u009b\u0001\u009c\u0001\u009d\u0001\u009e\u0001\u009f\u0001\u00a0\u0001\u00a1\u0002\uffff\u0001\u00a2\u0001\u00a3\u0001\u00a4"+
+            "\u0001\u00a5\u0001\u00a6\u0001\u00a7\u0001\u00a8\u0001\u00a9\u0001\u00aa\u0001\uffff\u0001\u00ab\u0001\u00ac\u0001\u00ad\u0001\u00ae\u0001\u00af\u0001\u00b0\u0001\u00b1\u0001\u00b2\u0001\u00b3"+
+            "\u0001\u00b4\u0001\u00b5\u0001\u00b6\u0001\u00b7\u0001\uffff\u0001\u00b8\u0001\u00b9\u0001\u00ba\u0001\u00bb\u0001\uffff";
+
+        private static readonly string[] DFA7_transitionS =
+            {
+                "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "",
+                "",
+                "\u0001)\u0002\uffff\u000a)\u0007\uffff\u001a)\u0004\uffff\u0001)\u0001\uffff\u001a)\u0001\uffff\u0001)",
+                "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "",
+                "", "", "", "", "", "", "",
+                "\u0001>\u0007\uffff\u0001)\u0002\uffff\u000a)\u0007\uffff\u001a)\u0004\uffff\u0001)\u0001\uffff\u001a)\u0001\uffff\u0001)",
+                "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "",
+                "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "",
+                "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "",
+                "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "",
+                "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "",
+                "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "",
+                "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "",
+                "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "",
+                "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "",
+                "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "",
+                "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "",
+                "", "", "", "", "", "", "", "", "", ""
+            };
+
+        private static readonly short[] DFA7_eot = DFA.UnpackEncodedString(DFA7_eotS);
+        private static readonly short[] DFA7_eof = DFA.UnpackEncodedString(DFA7_eofS);
+        private static readonly char[] DFA7_min = DFA.UnpackEncodedStringToUnsignedChars(DFA7_minS);
+        private static readonly char[] DFA7_max = DFA.UnpackEncodedStringToUnsignedChars(DFA7_maxS);
+        private static readonly short[] DFA7_accept = DFA.UnpackEncodedString(DFA7_acceptS);
+        private static readonly short[] DFA7_special = DFA.UnpackEncodedString(DFA7_specialS);
+        private static readonly short[][] DFA7_transition;
+
+        static DFA7()
+        {
+            int numStates = DFA7_transitionS.Length;
+            DFA7_transition = new short[numStates][];
+            for ( int i=0; i < numStates; i++ )
+            {
+                DFA7_transition[i] = DFA.UnpackEncodedString(DFA7_transitionS[i]);
+            }
+        }
+
+        public DFA7( BaseRecognizer recognizer, SpecialStateTransitionHandler specialStateTransition )
+            : base(specialStateTransition)
+        {
+            this.recognizer = recognizer;
+            this.decisionNumber = 7;
+            this.eot = DFA7_eot;
+            this.eof = DFA7_eof;
+            this.min = DFA7_min;
+            this.max = DFA7_max;
+            this.accept = DFA7_accept;
+            this.special = DFA7_special;
+            this.transition = DFA7_transition;
+        }
+
+        public override string Description { get { return "1:1: Tokens : ( ARG_SEPARATOR | BLOCK | BREAK | CASE | CONTINUE | COUNT | DEFAULT | EACH | ELSE | ENDFOR | ENDIF | ENDSELECT | EXECLINES | EXIT | FATALERROR | FOR | FUNC_NAME | GOTO | IDENTIFIER | IF | IF_NOT | LABEL | NEWLINE | QUOTED_LITERAL | RETURN | SELECT | SELECTMANY | SELECTMANYWITHDESCRIPTIONS | SELECTMANYWITHDESCRIPTIONSANDPREVIEWS | SELECTMANYWITHPREVIEW | SELECTSTRING | SELECTVAR | SELECTWITHDESCRIPTIONS | SELECTWITHDESCRIPTIONSANDPREVIEWS | SELECTWITHPREVIEW | STRING_LITERAL | VARIABLE | WHITESPACE );"; } }
+
+        public override void Error(NoViableAltException nvae)
+        {
+        }
+    }
+
+    private DFA7 dfa7;
+
+    protected override void InitDFAs()
+    {
+        base.InitDFAs();
+        dfa7 = new DFA7(this, SpecialStateTransition7);
+    }
+
     /// <summary>
     /// Letters are V through 90 plus 97 to 122. The gap from 91 to 96 is split elsewhere: 95 is a
     /// name part, and 91 to 94 and 96 are symbols.
