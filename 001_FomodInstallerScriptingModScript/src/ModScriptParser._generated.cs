@@ -534,19 +534,21 @@ public partial class ModScriptParser : AntlrParserBase
     	private const string DFA3_eotS =
     		"\u0005\uffff";
     	private const string DFA3_eofS =
-    		"";
+    		"\u0002\u0002\u0003\uffff";
     	private const string DFA3_minS =
-    		"";
+    		"\u0001*\u0001\u0009\u0003\uffff";
     	private const string DFA3_maxS =
-    		"";
+    		"\u0001*\u0001=\u0003\uffff";
     	private const string DFA3_acceptS =
-    		"";
+    		"\u0002\uffff\u0001\u0002\u0001\u0001\u0001\u0002";
     	private const string DFA3_specialS =
     		"\u0005\uffff}>";
     	private static readonly string[] DFA3_transitionS =
     		{
     			"\u0001\u0001",
-    			"",
+    			"\u0001\u0003\u0001\uffff\u0001\u0004\u0001\u0003\u0002\uffff\u0001\u0004\u0002\uffff\u0004\u0004\u0001\uffff\u0002\u0003\u0001\uffff"+
+    			"\u0003\u0003\u0001\uffff\u0001\u0003\u0003\uffff\u0002\u0003\u0003\uffff\u0001\u0003\u0002\uffff\u0001\u0001\u0007\uffff\u0001\u0003"+
+    			"\u0001\uffff\u000a\u0003",
     			"",
     			"",
     			""
@@ -589,5 +591,132 @@ public partial class ModScriptParser : AntlrParserBase
     	{
     	}
     }
+
+    #region Follow sets
+    private static class Follow
+    {
+        public static readonly BitSet _block_in_prog78 = new BitSet(new ulong[]{0x0UL});
+        public static readonly BitSet _EOF_in_prog80 = new BitSet(new ulong[]{0x2UL});
+        public static readonly BitSet _NEWLINE_in_block91 = new BitSet(new ulong[]{0x3FF4048C5D801200UL});
+        public static readonly BitSet _stmt_in_block94 = new BitSet(new ulong[]{0x40000000002UL});
+        public static readonly BitSet _NEWLINE_in_block97 = new BitSet(new ulong[]{0x3FF4048C5D801200UL});
+        public static readonly BitSet _stmt_in_block100 = new BitSet(new ulong[]{0x40000000002UL});
+        public static readonly BitSet _NEWLINE_in_block104 = new BitSet(new ulong[]{0x40000000002UL});
+        public static readonly BitSet _flow_ctl_in_stmt125 = new BitSet(new ulong[]{0x2UL});
+        public static readonly BitSet _func_in_stmt129 = new BitSet(new ulong[]{0x2UL});
+        public static readonly BitSet _cond_in_stmt133 = new BitSet(new ulong[]{0x2UL});
+        public static readonly BitSet _switch_stmt_in_stmt137 = new BitSet(new ulong[]{0x2UL});
+        public static readonly BitSet _for_loop_in_stmt141 = new BitSet(new ulong[]{0x2UL});
+        public static readonly BitSet _STRING_LITERAL_in_arg245 = new BitSet(new ulong[]{0x42UL});
+        public static readonly BitSet _QUOTED_LITERAL_in_arg249 = new BitSet(new ulong[]{0x42UL});
+        public static readonly BitSet _IDENTIFIER_in_arg253 = new BitSet(new ulong[]{0x42UL});
+        public static readonly BitSet _VARIABLE_in_arg257 = new BitSet(new ulong[]{0x42UL});
+        public static readonly BitSet _FUNC_NAME_in_arg261 = new BitSet(new ulong[]{0x42UL});
+        public static readonly BitSet _keyword_in_arg265 = new BitSet(new ulong[]{0x42UL});
+        public static readonly BitSet _ARG_SEPARATOR_in_arg268 = new BitSet(new ulong[]{0x2UL});
+        public static readonly BitSet _FUNC_NAME_in_func279 = new BitSet(new ulong[]{0x7FF5008E5DBEBA02UL,0x4UL});
+        public static readonly BitSet _arg_in_func282 = new BitSet(new ulong[]{0x7FF5008E5DBEBA02UL,0x4UL});
+        public static readonly BitSet _IF_in_cond298 = new BitSet(new ulong[]{0x10000000UL});
+        public static readonly BitSet _IF_NOT_in_cond304 = new BitSet(new ulong[]{0x10000000UL});
+        public static readonly BitSet _func_in_cond307 = new BitSet(new ulong[]{0x40000000000UL});
+        public static readonly BitSet _NEWLINE_in_cond316 = new BitSet(new ulong[]{0x3FF4048C5D801200UL});
+        public static readonly BitSet _block_in_cond320 = new BitSet(new ulong[]{0x40000000000UL});
+        public static readonly BitSet _NEWLINE_in_cond338 = new BitSet(new ulong[]{0x40000UL});
+        public static readonly BitSet _ELSE_in_cond340 = new BitSet(new ulong[]{0x3FF4048C5D801200UL});
+        public static readonly BitSet _block_in_cond344 = new BitSet(new ulong[]{0x40000000000UL});
+        public static readonly BitSet _NEWLINE_in_cond372 = new BitSet(new ulong[]{0x40000UL});
+        public static readonly BitSet _ELSE_in_cond374 = new BitSet(new ulong[]{0x3FF4048C5D801200UL});
+        public static readonly BitSet _block_in_cond378 = new BitSet(new ulong[]{0x40000000000UL});
+        public static readonly BitSet _NEWLINE_in_cond404 = new BitSet(new ulong[]{0x100000UL});
+        public static readonly BitSet _ENDIF_in_cond406 = new BitSet(new ulong[]{0x2UL});
+        public static readonly BitSet _BREAK_in_flow_ctl418 = new BitSet(new ulong[]{0x2UL});
+        public static readonly BitSet _EXIT_in_flow_ctl422 = new BitSet(new ulong[]{0x2UL});
+        public static readonly BitSet _CONTINUE_in_flow_ctl426 = new BitSet(new ulong[]{0x2UL});
+        public static readonly BitSet _RETURN_in_flow_ctl430 = new BitSet(new ulong[]{0x2UL});
+        public static readonly BitSet _FATALERROR_in_flow_ctl434 = new BitSet(new ulong[]{0x2UL});
+        public static readonly BitSet _goto_cmd_in_flow_ctl438 = new BitSet(new ulong[]{0x2UL});
+        public static readonly BitSet _label_cmd_in_flow_ctl442 = new BitSet(new ulong[]{0x2UL});
+        public static readonly BitSet _eval_cmd_in_flow_ctl446 = new BitSet(new ulong[]{0x2UL});
+        public static readonly BitSet _GOTO_in_goto_cmd454 = new BitSet(new ulong[]{0x10000000UL});
+        public static readonly BitSet _FUNC_NAME_in_goto_cmd457 = new BitSet(new ulong[]{0x2UL});
+        public static readonly BitSet _LABEL_in_label_cmd465 = new BitSet(new ulong[]{0x10000000UL});
+        public static readonly BitSet _FUNC_NAME_in_label_cmd468 = new BitSet(new ulong[]{0x2UL});
+        public static readonly BitSet _EXECLINES_in_eval_cmd476 = new BitSet(new ulong[]{0x7FF5008E5DBEBA00UL,0x4UL});
+        public static readonly BitSet _arg_in_eval_cmd479 = new BitSet(new ulong[]{0x2UL});
+        public static readonly BitSet _SELECT_in_switch_cmd_s522 = new BitSet(new ulong[]{0x7FF5008E5DBEBA00UL,0x4UL});
+        public static readonly BitSet _arg_in_switch_cmd_s525 = new BitSet(new ulong[]{0x7FF5008E5DBEBA00UL,0x4UL});
+        public static readonly BitSet _switch_opt1_in_switch_cmd_s527 = new BitSet(new ulong[]{0x7FF5008E5DBEBA02UL,0x4UL});
+        public static readonly BitSet _SELECTMANY_in_switch_cmd_sm535 = new BitSet(new ulong[]{0x7FF5008E5DBEBA00UL,0x4UL});
+        public static readonly BitSet _arg_in_switch_cmd_sm538 = new BitSet(new ulong[]{0x7FF5008E5DBEBA00UL,0x4UL});
+        public static readonly BitSet _switch_opt1_in_switch_cmd_sm540 = new BitSet(new ulong[]{0x7FF5008E5DBEBA02UL,0x4UL});
+        public static readonly BitSet _SELECTMANYWITHPREVIEW_in_switch_cmd_smp548 = new BitSet(new ulong[]{0x7FF5008E5DBEBA00UL,0x4UL});
+        public static readonly BitSet _arg_in_switch_cmd_smp551 = new BitSet(new ulong[]{0x7FF5008E5DBEBA00UL,0x4UL});
+        public static readonly BitSet _switch_opt2_in_switch_cmd_smp553 = new BitSet(new ulong[]{0x7FF5008E5DBEBA02UL,0x4UL});
+        public static readonly BitSet _SELECTMANYWITHDESCRIPTIONS_in_switch_cmd_smd561 = new BitSet(new ulong[]{0x7FF5008E5DBEBA00UL,0x4UL});
+        public static readonly BitSet _arg_in_switch_cmd_smd564 = new BitSet(new ulong[]{0x7FF5008E5DBEBA00UL,0x4UL});
+        public static readonly BitSet _switch_opt2_in_switch_cmd_smd566 = new BitSet(new ulong[]{0x7FF5008E5DBEBA02UL,0x4UL});
+        public static readonly BitSet _SELECTMANYWITHDESCRIPTIONSANDPREVIEWS_in_switch_cmd_smdp574 = new BitSet(new ulong[]{0x7FF5008E5DBEBA00UL,0x4UL});
+        public static readonly BitSet _arg_in_switch_cmd_smdp577 = new BitSet(new ulong[]{0x7FF5008E5DBEBA00UL,0x4UL});
+        public static readonly BitSet _switch_opt3_in_switch_cmd_smdp579 = new BitSet(new ulong[]{0x7FF5008E5DBEBA02UL,0x4UL});
+        public static readonly BitSet _SELECTWITHPREVIEW_in_switch_cmd_sp587 = new BitSet(new ulong[]{0x7FF5008E5DBEBA00UL,0x4UL});
+        public static readonly BitSet _arg_in_switch_cmd_sp590 = new BitSet(new ulong[]{0x7FF5008E5DBEBA00UL,0x4UL});
+        public static readonly BitSet _switch_opt2_in_switch_cmd_sp592 = new BitSet(new ulong[]{0x7FF5008E5DBEBA02UL,0x4UL});
+        public static readonly BitSet _SELECTWITHDESCRIPTIONS_in_switch_cmd_sd600 = new BitSet(new ulong[]{0x7FF5008E5DBEBA00UL,0x4UL});
+        public static readonly BitSet _arg_in_switch_cmd_sd603 = new BitSet(new ulong[]{0x7FF5008E5DBEBA00UL,0x4UL});
+        public static readonly BitSet _switch_opt2_in_switch_cmd_sd605 = new BitSet(new ulong[]{0x7FF5008E5DBEBA02UL,0x4UL});
+        public static readonly BitSet _SELECTWITHDESCRIPTIONSANDPREVIEWS_in_switch_cmd_sdp613 = new BitSet(new ulong[]{0x7FF5008E5DBEBA00UL,0x4UL});
+        public static readonly BitSet _arg_in_switch_cmd_sdp616 = new BitSet(new ulong[]{0x7FF5008E5DBEBA00UL,0x4UL});
+        public static readonly BitSet _switch_opt3_in_switch_cmd_sdp618 = new BitSet(new ulong[]{0x7FF5008E5DBEBA02UL,0x4UL});
+        public static readonly BitSet _SELECTVAR_in_switch_cmd_var626 = new BitSet(new ulong[]{0x7FF5008E5DBEBA00UL,0x4UL});
+        public static readonly BitSet _arg_in_switch_cmd_var629 = new BitSet(new ulong[]{0x2UL});
+        public static readonly BitSet _SELECTSTRING_in_switch_cmd_str636 = new BitSet(new ulong[]{0x7FF5008E5DBEBA00UL,0x4UL});
+        public static readonly BitSet _arg_in_switch_cmd_str639 = new BitSet(new ulong[]{0x2UL});
+        public static readonly BitSet _switch_cmd_s_in_switch_expr647 = new BitSet(new ulong[]{0x2UL});
+        public static readonly BitSet _switch_cmd_sm_in_switch_expr651 = new BitSet(new ulong[]{0x2UL});
+        public static readonly BitSet _switch_cmd_smp_in_switch_expr655 = new BitSet(new ulong[]{0x2UL});
+        public static readonly BitSet _switch_cmd_smd_in_switch_expr659 = new BitSet(new ulong[]{0x2UL});
+        public static readonly BitSet _switch_cmd_smdp_in_switch_expr663 = new BitSet(new ulong[]{0x2UL});
+        public static readonly BitSet _switch_cmd_sp_in_switch_expr672 = new BitSet(new ulong[]{0x2UL});
+        public static readonly BitSet _switch_cmd_sd_in_switch_expr676 = new BitSet(new ulong[]{0x2UL});
+        public static readonly BitSet _switch_cmd_sdp_in_switch_expr680 = new BitSet(new ulong[]{0x2UL});
+        public static readonly BitSet _switch_cmd_var_in_switch_expr684 = new BitSet(new ulong[]{0x2UL});
+        public static readonly BitSet _switch_cmd_str_in_switch_expr688 = new BitSet(new ulong[]{0x2UL});
+        public static readonly BitSet _NEWLINE_in_switch_case696 = new BitSet(new ulong[]{0x8800UL});
+        public static readonly BitSet _CASE_in_switch_case701 = new BitSet(new ulong[]{0x7FF5008E5DBEBA00UL,0x4UL});
+        public static readonly BitSet _arg_in_switch_case703 = new BitSet(new ulong[]{0x7FF5048E5DBEBA02UL,0x4UL});
+        public static readonly BitSet _DEFAULT_in_switch_case710 = new BitSet(new ulong[]{0x40000000002UL});
+        public static readonly BitSet _NEWLINE_in_switch_case720 = new BitSet(new ulong[]{0x3FF4048C5D801200UL});
+        public static readonly BitSet _block_in_switch_case722 = new BitSet(new ulong[]{0x2UL});
+        public static readonly BitSet _switch_expr_in_switch_stmt766 = new BitSet(new ulong[]{0x40000000000UL});
+        public static readonly BitSet _NEWLINE_in_switch_stmt769 = new BitSet(new ulong[]{0x40000000000UL});
+        public static readonly BitSet _switch_case_in_switch_stmt773 = new BitSet(new ulong[]{0x40000000000UL});
+        public static readonly BitSet _NEWLINE_in_switch_stmt776 = new BitSet(new ulong[]{0x200000UL});
+        public static readonly BitSet _ENDSELECT_in_switch_stmt779 = new BitSet(new ulong[]{0x2UL});
+        public static readonly BitSet _COUNT_in_for_cnt792 = new BitSet(new ulong[]{0x7FF5008E5DBEBA00UL,0x4UL});
+        public static readonly BitSet _arg_in_for_cnt795 = new BitSet(new ulong[]{0x7FF5008E5DBEBA00UL,0x4UL});
+        public static readonly BitSet _arg_in_for_cnt797 = new BitSet(new ulong[]{0x7FF5008E5DBEBA00UL,0x4UL});
+        public static readonly BitSet _arg_in_for_cnt799 = new BitSet(new ulong[]{0x7FF5008E5DBEBA02UL,0x4UL});
+        public static readonly BitSet _arg_in_for_cnt801 = new BitSet(new ulong[]{0x2UL});
+        public static readonly BitSet _FUNC_NAME_in_for_func811 = new BitSet(new ulong[]{0x7FF5008E5DBEBA00UL,0x4UL});
+        public static readonly BitSet _arg_in_for_func815 = new BitSet(new ulong[]{0x7FF5008E5DBEBA02UL,0x4UL});
+        public static readonly BitSet _arg_in_for_func819 = new BitSet(new ulong[]{0x7FF5008E5DBEBA02UL,0x4UL});
+        public static readonly BitSet _EACH_in_for_each842 = new BitSet(new ulong[]{0x10000000UL});
+        public static readonly BitSet _for_func_in_for_each845 = new BitSet(new ulong[]{0x2UL});
+        public static readonly BitSet _FOR_in_for_cmd854 = new BitSet(new ulong[]{0x22000UL});
+        public static readonly BitSet _for_cnt_in_for_cmd858 = new BitSet(new ulong[]{0x2UL});
+        public static readonly BitSet _for_each_in_for_cmd862 = new BitSet(new ulong[]{0x2UL});
+        public static readonly BitSet _for_cmd_in_for_loop871 = new BitSet(new ulong[]{0x40000000000UL});
+        public static readonly BitSet _NEWLINE_in_for_loop874 = new BitSet(new ulong[]{0x3FF4048C5D801200UL});
+        public static readonly BitSet _block_in_for_loop877 = new BitSet(new ulong[]{0x40000000000UL});
+        public static readonly BitSet _NEWLINE_in_for_loop879 = new BitSet(new ulong[]{0x80000UL});
+        public static readonly BitSet _ENDFOR_in_for_loop882 = new BitSet(new ulong[]{0x2UL});
+        public static readonly BitSet _arg_in_switch_opt1490 = new BitSet(new ulong[]{0x2UL});
+        public static readonly BitSet _arg_in_switch_opt2499 = new BitSet(new ulong[]{0x7FF5008E5DBEBA00UL,0x4UL});
+        public static readonly BitSet _arg_in_switch_opt2502 = new BitSet(new ulong[]{0x2UL});
+        public static readonly BitSet _arg_in_switch_opt3510 = new BitSet(new ulong[]{0x7FF5008E5DBEBA00UL,0x4UL});
+        public static readonly BitSet _arg_in_switch_opt3513 = new BitSet(new ulong[]{0x7FF5008E5DBEBA00UL,0x4UL});
+        public static readonly BitSet _arg_in_switch_opt3515 = new BitSet(new ulong[]{0x2UL});
+    }
+    #endregion Follow sets
 }
 }
