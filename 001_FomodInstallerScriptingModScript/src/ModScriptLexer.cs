@@ -782,8 +782,8 @@ public partial class ModScriptLexer : AntlrLexerBase
             // literal: its backslash is content and its quote closes the literal.
             int alt5 = 3;
             int LA5_0 = input.LA(1);
-            int LA5_2 = input.LA(3);
-            if (LA5_0 == '\\' && input.LA(2) == '"' && LA5_2 != '\r' && LA5_2 != '\n' && LA5_2 != EOF)
+            int afterQuote = input.LA(3);
+            if (LA5_0 == '\\' && input.LA(2) == '"' && afterQuote != '\r' && afterQuote != '\n' && afterQuote != EOF)
             {
                 alt5 = 1;
             }
@@ -1011,15 +1011,7 @@ public partial class ModScriptLexer : AntlrLexerBase
 
     public override void mTokens()
     {
-        int alt7 = 38;
-        try
-        {
-            alt7 = dfa7.Predict(input);
-        }
-        catch (NoViableAltException)
-        {
-            throw;
-        }
+        int alt7 = dfa7.Predict(input);
         switch (alt7)
         {
         case 1:
@@ -1227,10 +1219,6 @@ public partial class ModScriptLexer : AntlrLexerBase
         }
 
         public override string Description { get { return "1:1: Tokens : ( ARG_SEPARATOR | BLOCK | BREAK | CASE | CONTINUE | COUNT | DEFAULT | EACH | ELSE | ENDFOR | ENDIF | ENDSELECT | EXECLINES | EXIT | FATALERROR | FOR | FUNC_NAME | GOTO | IDENTIFIER | IF | IF_NOT | LABEL | NEWLINE | QUOTED_LITERAL | RETURN | SELECT | SELECTMANY | SELECTMANYWITHDESCRIPTIONS | SELECTMANYWITHDESCRIPTIONSANDPREVIEWS | SELECTMANYWITHPREVIEW | SELECTSTRING | SELECTVAR | SELECTWITHDESCRIPTIONS | SELECTWITHDESCRIPTIONSANDPREVIEWS | SELECTWITHPREVIEW | STRING_LITERAL | VARIABLE | WHITESPACE );"; } }
-
-        public override void Error(NoViableAltException nvae)
-        {
-        }
     }
 
     private DFA7 dfa7;

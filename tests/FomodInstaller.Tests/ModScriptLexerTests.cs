@@ -11,13 +11,7 @@ namespace FomodInstaller.Tests
     {
         private static List<IToken> Lex(string text, TextWriter errors = null)
         {
-            ModScriptLexer lexer = new ModScriptLexer(new ANTLRStringStream(text)) { TraceDestination = errors };
-            List<IToken> tokens = new List<IToken>();
-            for (IToken token = lexer.NextToken(); token.Type != CharStreamConstants.EndOfFile; token = lexer.NextToken())
-            {
-                tokens.Add(token);
-            }
-            return tokens;
+            return Tokens.All(new ModScriptLexer(new ANTLRStringStream(text)) { TraceDestination = errors });
         }
 
         [Fact]
