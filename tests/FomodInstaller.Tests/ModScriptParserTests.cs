@@ -61,7 +61,7 @@ namespace FomodInstaller.Tests
         [InlineData("If A\n\tB\nElse\nEndIf", "(BLOCK (If A (BLOCK B)))")]
         [InlineData("If A\nElse\n\tB\nEndIf\n", "(BLOCK (If A BLOCK (BLOCK B)))")]
         [InlineData("\n\nIf A\n\tB\n\n  \n\t\nEndIf\n \n", "(BLOCK (If A (BLOCK B)))")]
-        [InlineData("Select \"Pick\" \"A\" \"B\"\n\nCase A\nCase B\n\tExit\nDefault\nEndSelect", "(BLOCK (Select \"Pick\" \"A\" \"B\" (Case A BLOCK) (Case B (BLOCK Exit)) (Default BLOCK)))")]
+        [InlineData("Select \"Pick\" \"A\" \"B\"\n \nCase A\nCase B\n\tExit\nDefault\nEndSelect", "(BLOCK (Select \"Pick\" \"A\" \"B\" (Case A BLOCK) (Case B (BLOCK Exit)) (Default BLOCK)))")]
         public void ParsesTheOptionalPartsOfABlock(string script, string expected)
         {
             string tree = Parse(script, out int errors);
@@ -71,14 +71,23 @@ namespace FomodInstaller.Tests
         }
 
         [Theory]
-        [InlineData("If A\n\tB\n")]
-        [InlineData("Exit now\n")]
-        public void ReportsASyntaxErrorAndStillReturnsATree(string script)
+        [InlineData("If A\n\tB\n", "(BLOCK <mismatched token")]
+        [InlineData("Exit now\n", "<unexpected")]
+        public void ReportsASyntaxErrorAndStillReturnsATree(string script, string treeStart)
         {
             string tree = Parse(script, out int errors);
 
             Assert.Equal(1, errors);
-            Assert.Contains("<", tree);
+            Assert.StartsWith(treeStart, tree);
+        }
+
+        [Fact]
+        public void GoesOnAfterAMissingTokenThatTheFollowSetsAllow()
+        {
+            string tree = Parse("Goto\nExit\n", out int errors);
+
+            Assert.Equal(1, errors);
+            Assert.Equal("(BLOCK (Goto <missing FUNC_NAME>) Exit)", tree);
         }
     }
 }
