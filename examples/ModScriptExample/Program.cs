@@ -1,5 +1,6 @@
 // Parses the ModScript file named on the command line and prints the syntax errors and the tree.
 // With --cpl and an expression, prints the tokens that the CPL lexer makes of it instead.
+// Exits with 1 when the lexer or the parser reports an error.
 using System;
 using System.IO;
 using Antlr.Runtime;
@@ -8,19 +9,26 @@ using FomodInstaller.Scripting.XmlScript;
 
 if (args.Length == 2 && args[0] == "--cpl")
 {
-    CPLLexer cpl = new CPLLexer(new ANTLRStringStream(args[1])) { TraceDestination = Console.Out };
+    StringWriter cplErrors = new StringWriter();
+    CPLLexer cpl = new CPLLexer(new ANTLRStringStream(args[1])) { TraceDestination = cplErrors };
     for (IToken token = cpl.NextToken(); token.Type != CharStreamConstants.EndOfFile; token = cpl.NextToken())
     {
         Console.WriteLine(token);
     }
-    return 0;
+    Console.Write(cplErrors);
+    return cplErrors.ToString().Length == 0 ? 0 : 1;
 }
 if (args.Length != 1)
 {
     Console.Error.WriteLine("usage: ModScriptExample SCRIPT_FILE | --cpl EXPRESSION");
     return 2;
 }
-ModScriptLexer lexer = new ModScriptLexer(new ANTLRStringStream(File.ReadAllText(args[0]))) { TraceDestination = Console.Out };
-ModScriptParser parser = new ModScriptParser(new CommonTokenStream(lexer)) { TraceDestination = Console.Out };
+// The lexer counts no errors of its own, so its reports are kept and printed before the parser's.
+StringWriter lexerErrors = new StringWriter();
+ModScriptLexer lexer = new ModScriptLexer(new ANTLRStringStream(File.ReadAllText(args[0]))) { TraceDestination = lexerErrors };
+CommonTokenStream tokens = new CommonTokenStream(lexer);
+tokens.Fill();
+Console.Write(lexerErrors);
+ModScriptParser parser = new ModScriptParser(tokens) { TraceDestination = Console.Out };
 Console.WriteLine(parser.Parse().ToStringTree());
-return parser.NumberOfSyntaxErrors == 0 ? 0 : 1;
+return parser.NumberOfSyntaxErrors == 0 && lexerErrors.ToString().Length == 0 ? 0 : 1;
