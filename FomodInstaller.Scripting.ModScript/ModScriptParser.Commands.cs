@@ -330,7 +330,7 @@ public partial class ModScriptParser : AntlrParserBase
             	        int alt1 = 2;
             	        int LA1_0 = input.LA(1);
 
-            	        if ( (LA1_0 == 9 || (LA1_0 >= CASE && LA1_0 <= COUNT) || LA1_0 == DEFAULT || (LA1_0 >= EACH && LA1_0 <= ENDSELECT) || (LA1_0 >= EXECLINES && LA1_0 <= EXIT) || (LA1_0 >= FATALERROR && LA1_0 <= FUNC_NAME) || LA1_0 == GOTO || (LA1_0 >= IDENTIFIER && LA1_0 <= IF_NOT) || LA1_0 == LABEL || LA1_0 == 48 || LA1_0 == 50 || (LA1_0 >= SELECT && LA1_0 <= STRING_LITERAL) || LA1_0 == VARIABLE) )
+            	        if ( (LA1_0 == BREAK || (LA1_0 >= CASE && LA1_0 <= COUNT) || LA1_0 == DEFAULT || (LA1_0 >= EACH && LA1_0 <= ENDSELECT) || (LA1_0 >= EXECLINES && LA1_0 <= EXIT) || (LA1_0 >= FATALERROR && LA1_0 <= FUNC_NAME) || LA1_0 == GOTO || (LA1_0 >= IDENTIFIER && LA1_0 <= IF_NOT) || LA1_0 == LABEL || LA1_0 == QUOTED_LITERAL || LA1_0 == RETURN || (LA1_0 >= SELECT && LA1_0 <= STRING_LITERAL) || LA1_0 == VARIABLE) )
             	        {
             	            alt1 = 1;
             	        }
@@ -415,7 +415,7 @@ public partial class ModScriptParser : AntlrParserBase
             	        int alt2 = 2;
             	        int LA2_0 = input.LA(1);
 
-            	        if ( (LA2_0 == 9 || (LA2_0 >= CASE && LA2_0 <= COUNT) || LA2_0 == DEFAULT || (LA2_0 >= EACH && LA2_0 <= ENDSELECT) || (LA2_0 >= EXECLINES && LA2_0 <= EXIT) || (LA2_0 >= FATALERROR && LA2_0 <= FUNC_NAME) || LA2_0 == GOTO || (LA2_0 >= IDENTIFIER && LA2_0 <= IF_NOT) || LA2_0 == LABEL || LA2_0 == 48 || LA2_0 == 50 || (LA2_0 >= SELECT && LA2_0 <= STRING_LITERAL) || LA2_0 == VARIABLE) )
+            	        if ( (LA2_0 == BREAK || (LA2_0 >= CASE && LA2_0 <= COUNT) || LA2_0 == DEFAULT || (LA2_0 >= EACH && LA2_0 <= ENDSELECT) || (LA2_0 >= EXECLINES && LA2_0 <= EXIT) || (LA2_0 >= FATALERROR && LA2_0 <= FUNC_NAME) || LA2_0 == GOTO || (LA2_0 >= IDENTIFIER && LA2_0 <= IF_NOT) || LA2_0 == LABEL || LA2_0 == QUOTED_LITERAL || LA2_0 == RETURN || (LA2_0 >= SELECT && LA2_0 <= STRING_LITERAL) || LA2_0 == VARIABLE) )
             	        {
             	            alt2 = 1;
             	        }

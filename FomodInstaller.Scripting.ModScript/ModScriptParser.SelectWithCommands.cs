@@ -54,7 +54,7 @@ public partial class ModScriptParser : FomodInstaller.Util.Antlr.AntlrParserBase
 			        {
 			            int LA12_0 = input.LA(1);
 
-			            if ( (LA12_0 == 9 || (LA12_0 >= CASE && LA12_0 <= COUNT) || LA12_0 == DEFAULT || (LA12_0 >= EACH && LA12_0 <= ENDSELECT) || (LA12_0 >= EXECLINES && LA12_0 <= EXIT) || (LA12_0 >= FATALERROR && LA12_0 <= FUNC_NAME) || LA12_0 == GOTO || (LA12_0 >= IDENTIFIER && LA12_0 <= IF_NOT) || LA12_0 == 39 || LA12_0 == 48 || LA12_0 == 50 || (LA12_0 >= SELECT && LA12_0 <= STRING_LITERAL) || LA12_0 == VARIABLE) )
+			            if ( (LA12_0 == BREAK || (LA12_0 >= CASE && LA12_0 <= COUNT) || LA12_0 == DEFAULT || (LA12_0 >= EACH && LA12_0 <= ENDSELECT) || (LA12_0 >= EXECLINES && LA12_0 <= EXIT) || (LA12_0 >= FATALERROR && LA12_0 <= FUNC_NAME) || LA12_0 == GOTO || (LA12_0 >= IDENTIFIER && LA12_0 <= IF_NOT) || LA12_0 == LABEL || LA12_0 == QUOTED_LITERAL || LA12_0 == RETURN || (LA12_0 >= SELECT && LA12_0 <= STRING_LITERAL) || LA12_0 == VARIABLE) )
 			            {
 			                alt12 = 1;
 			            }
@@ -162,7 +162,7 @@ public partial class ModScriptParser : FomodInstaller.Util.Antlr.AntlrParserBase
 			        {
 			            int LA13_0 = input.LA(1);
 
-			            if ( (LA13_0 == 9 || (LA13_0 >= CASE && LA13_0 <= COUNT) || LA13_0 == DEFAULT || (LA13_0 >= EACH && LA13_0 <= ENDSELECT) || (LA13_0 >= EXECLINES && LA13_0 <= EXIT) || (LA13_0 >= FATALERROR && LA13_0 <= FUNC_NAME) || LA13_0 == GOTO || (LA13_0 >= IDENTIFIER && LA13_0 <= IF_NOT) || LA13_0 == 39 || LA13_0 == 48 || LA13_0 == 50 || (LA13_0 >= SELECT && LA13_0 <= STRING_LITERAL) || LA13_0 == VARIABLE) )
+			            if ( (LA13_0 == BREAK || (LA13_0 >= CASE && LA13_0 <= COUNT) || LA13_0 == DEFAULT || (LA13_0 >= EACH && LA13_0 <= ENDSELECT) || (LA13_0 >= EXECLINES && LA13_0 <= EXIT) || (LA13_0 >= FATALERROR && LA13_0 <= FUNC_NAME) || LA13_0 == GOTO || (LA13_0 >= IDENTIFIER && LA13_0 <= IF_NOT) || LA13_0 == LABEL || LA13_0 == QUOTED_LITERAL || LA13_0 == RETURN || (LA13_0 >= SELECT && LA13_0 <= STRING_LITERAL) || LA13_0 == VARIABLE) )
 			            {
 			                alt13 = 1;
 			            }
@@ -270,7 +270,7 @@ public partial class ModScriptParser : FomodInstaller.Util.Antlr.AntlrParserBase
 			        {
 			            int LA14_0 = input.LA(1);
 
-			            if ( (LA14_0 == 9 || (LA14_0 >= CASE && LA14_0 <= COUNT) || LA14_0 == DEFAULT || (LA14_0 >= EACH && LA14_0 <= ENDSELECT) || (LA14_0 >= EXECLINES && LA14_0 <= EXIT) || (LA14_0 >= FATALERROR && LA14_0 <= FUNC_NAME) || LA14_0 == GOTO || (LA14_0 >= IDENTIFIER && LA14_0 <= IF_NOT) || LA14_0 == 39 || LA14_0 == 48 || LA14_0 == 50 || (LA14_0 >= SELECT && LA14_0 <= STRING_LITERAL) || LA14_0 == VARIABLE) )
+			            if ( (LA14_0 == BREAK || (LA14_0 >= CASE && LA14_0 <= COUNT) || LA14_0 == DEFAULT || (LA14_0 >= EACH && LA14_0 <= ENDSELECT) || (LA14_0 >= EXECLINES && LA14_0 <= EXIT) || (LA14_0 >= FATALERROR && LA14_0 <= FUNC_NAME) || LA14_0 == GOTO || (LA14_0 >= IDENTIFIER && LA14_0 <= IF_NOT) || LA14_0 == LABEL || LA14_0 == QUOTED_LITERAL || LA14_0 == RETURN || (LA14_0 >= SELECT && LA14_0 <= STRING_LITERAL) || LA14_0 == VARIABLE) )
 			            {
 			                alt14 = 1;
 			            }
@@ -378,7 +378,7 @@ public partial class ModScriptParser : FomodInstaller.Util.Antlr.AntlrParserBase
 			        {
 			            int LA15_0 = input.LA(1);
 
-			            if ( (LA15_0 == 9 || (LA15_0 >= CASE && LA15_0 <= COUNT) || LA15_0 == DEFAULT || (LA15_0 >= EACH && LA15_0 <= ENDSELECT) || (LA15_0 >= EXECLINES && LA15_0 <= EXIT) || (LA15_0 >= FATALERROR && LA15_0 <= FUNC_NAME) || LA15_0 == GOTO || (LA15_0 >= IDENTIFIER && LA15_0 <= IF_NOT) || LA15_0 == 39 || LA15_0 == 48 || LA15_0 == 50 || (LA15_0 >= SELECT && LA15_0 <= STRING_LITERAL) || LA15_0 == VARIABLE) )
+			            if ( (LA15_0 == BREAK || (LA15_0 >= CASE && LA15_0 <= COUNT) || LA15_0 == DEFAULT || (LA15_0 >= EACH && LA15_0 <= ENDSELECT) || (LA15_0 >= EXECLINES && LA15_0 <= EXIT) || (LA15_0 >= FATALERROR && LA15_0 <= FUNC_NAME) || LA15_0 == GOTO || (LA15_0 >= IDENTIFIER && LA15_0 <= IF_NOT) || LA15_0 == LABEL || LA15_0 == QUOTED_LITERAL || LA15_0 == RETURN || (LA15_0 >= SELECT && LA15_0 <= STRING_LITERAL) || LA15_0 == VARIABLE) )
 			            {
 			                alt15 = 1;
 			            }
@@ -486,7 +486,7 @@ public partial class ModScriptParser : FomodInstaller.Util.Antlr.AntlrParserBase
 			        {
 			            int LA16_0 = input.LA(1);
 
-			            if ( (LA16_0 == 9 || (LA16_0 >= CASE && LA16_0 <= COUNT) || LA16_0 == DEFAULT || (LA16_0 >= EACH && LA16_0 <= ENDSELECT) || (LA16_0 >= EXECLINES && LA16_0 <= EXIT) || (LA16_0 >= FATALERROR && LA16_0 <= FUNC_NAME) || LA16_0 == GOTO || (LA16_0 >= IDENTIFIER && LA16_0 <= IF_NOT) || LA16_0 == 39 || LA16_0 == 48 || LA16_0 == 50 || (LA16_0 >= SELECT && LA16_0 <= STRING_LITERAL) || LA16_0 == VARIABLE) )
+			            if ( (LA16_0 == BREAK || (LA16_0 >= CASE && LA16_0 <= COUNT) || LA16_0 == DEFAULT || (LA16_0 >= EACH && LA16_0 <= ENDSELECT) || (LA16_0 >= EXECLINES && LA16_0 <= EXIT) || (LA16_0 >= FATALERROR && LA16_0 <= FUNC_NAME) || LA16_0 == GOTO || (LA16_0 >= IDENTIFIER && LA16_0 <= IF_NOT) || LA16_0 == LABEL || LA16_0 == QUOTED_LITERAL || LA16_0 == RETURN || (LA16_0 >= SELECT && LA16_0 <= STRING_LITERAL) || LA16_0 == VARIABLE) )
 			            {
 			                alt16 = 1;
 			            }
@@ -594,7 +594,7 @@ public partial class ModScriptParser : FomodInstaller.Util.Antlr.AntlrParserBase
 			        {
 			            int LA17_0 = input.LA(1);
 
-			            if ( (LA17_0 == 9 || (LA17_0 >= CASE && LA17_0 <= COUNT) || LA17_0 == DEFAULT || (LA17_0 >= EACH && LA17_0 <= ENDSELECT) || (LA17_0 >= EXECLINES && LA17_0 <= EXIT) || (LA17_0 >= FATALERROR && LA17_0 <= FUNC_NAME) || LA17_0 == GOTO || (LA17_0 >= IDENTIFIER && LA17_0 <= IF_NOT) || LA17_0 == 39 || LA17_0 == 48 || LA17_0 == 50 || (LA17_0 >= SELECT && LA17_0 <= STRING_LITERAL) || LA17_0 == VARIABLE) )
+			            if ( (LA17_0 == BREAK || (LA17_0 >= CASE && LA17_0 <= COUNT) || LA17_0 == DEFAULT || (LA17_0 >= EACH && LA17_0 <= ENDSELECT) || (LA17_0 >= EXECLINES && LA17_0 <= EXIT) || (LA17_0 >= FATALERROR && LA17_0 <= FUNC_NAME) || LA17_0 == GOTO || (LA17_0 >= IDENTIFIER && LA17_0 <= IF_NOT) || LA17_0 == LABEL || LA17_0 == QUOTED_LITERAL || LA17_0 == RETURN || (LA17_0 >= SELECT && LA17_0 <= STRING_LITERAL) || LA17_0 == VARIABLE) )
 			            {
 			                alt17 = 1;
 			            }

@@ -50,7 +50,7 @@ public partial class ModScriptParser : AntlrParserBase
 	    	int alt1 = 2;
 	    	int LA1_0 = input.LA(1);
 
-	    	if ( (LA1_0 == 9 || (LA1_0 >= CASE && LA1_0 <= COUNT) || LA1_0 == DEFAULT || (LA1_0 >= EACH && LA1_0 <= ENDSELECT) || (LA1_0 >= EXECLINES && LA1_0 <= EXIT) || (LA1_0 >= FATALERROR && LA1_0 <= FUNC_NAME) || LA1_0 == GOTO || (LA1_0 >= IDENTIFIER && LA1_0 <= IF_NOT) || LA1_0 == 39 || LA1_0 == 48 || LA1_0 == RETURN || (LA1_0 >= SELECT && LA1_0 <= STRING_LITERAL) || LA1_0 == VARIABLE) )
+	    	if ( (LA1_0 == BREAK || (LA1_0 >= CASE && LA1_0 <= COUNT) || LA1_0 == DEFAULT || (LA1_0 >= EACH && LA1_0 <= ENDSELECT) || (LA1_0 >= EXECLINES && LA1_0 <= EXIT) || (LA1_0 >= FATALERROR && LA1_0 <= FUNC_NAME) || LA1_0 == GOTO || (LA1_0 >= IDENTIFIER && LA1_0 <= IF_NOT) || LA1_0 == LABEL || LA1_0 == QUOTED_LITERAL || LA1_0 == RETURN || (LA1_0 >= SELECT && LA1_0 <= STRING_LITERAL) || LA1_0 == VARIABLE) )
 	    	{
 	    		alt1 = 1;
 	    	}
@@ -169,7 +169,7 @@ public partial class ModScriptParser : AntlrParserBase
 		    {
 		        alt3 = 2;
 		    }
-		    else if ( (LA3_1 == 9 || LA3_1 == CONTINUE || (LA3_1 >= EXECLINES && LA3_1 <= EXIT) || (LA3_1 >= FATALERROR && LA3_1 <= FUNC_NAME) || LA3_1 == GOTO || (LA3_1 >= IF && LA3_1 <= IF_NOT) || LA3_1 == 39 || LA3_1 == NEWLINE || LA3_1 == RETURN || (LA3_1 >= SELECT && LA3_1 <= SELECTWITHPREVIEW)) )
+		    else if ( (LA3_1 == BREAK || LA3_1 == CONTINUE || (LA3_1 >= EXECLINES && LA3_1 <= EXIT) || (LA3_1 >= FATALERROR && LA3_1 <= FUNC_NAME) || LA3_1 == GOTO || (LA3_1 >= IF && LA3_1 <= IF_NOT) || LA3_1 == LABEL || LA3_1 == NEWLINE || LA3_1 == RETURN || (LA3_1 >= SELECT && LA3_1 <= SELECTWITHPREVIEW)) )
 		    {
 		        alt3 = 1;
 		    }
@@ -241,12 +241,12 @@ public partial class ModScriptParser : AntlrParserBase
 		    		{
 		    			int LA5_1 = input.LA(2);
 
-		    			if ( (LA5_1 == 9 || LA5_1 == CONTINUE || (LA5_1 >= EXECLINES && LA5_1 <= EXIT) || (LA5_1 >= FATALERROR && LA5_1 <= FUNC_NAME) || LA5_1 == GOTO || (LA5_1 >= IF && LA5_1 <= IF_NOT) || LA5_1 == 39 || LA5_1 == NEWLINE || LA5_1 == RETURN || (LA5_1 >= SELECT && LA5_1 <= SELECTWITHPREVIEW)) )
+		    			if ( (LA5_1 == BREAK || LA5_1 == CONTINUE || (LA5_1 >= EXECLINES && LA5_1 <= EXIT) || (LA5_1 >= FATALERROR && LA5_1 <= FUNC_NAME) || LA5_1 == GOTO || (LA5_1 >= IF && LA5_1 <= IF_NOT) || LA5_1 == LABEL || LA5_1 == NEWLINE || LA5_1 == RETURN || (LA5_1 >= SELECT && LA5_1 <= SELECTWITHPREVIEW)) )
 		    			{
 		    				alt5 = 1;
 		    			}
 		    		}
-		    		else if ( (LA5_0 == 9 || LA5_0 == CONTINUE || (LA5_0 >= EXECLINES && LA5_0 <= EXIT) || (LA5_0 >= FATALERROR && LA5_0 <= FUNC_NAME) || LA5_0 == GOTO || (LA5_0 >= IF && LA5_0 <= IF_NOT) || LA5_0 == 39 || LA5_0 == RETURN || (LA5_0 >= SELECT && LA5_0 <= SELECTWITHPREVIEW)) )
+		    		else if ( (LA5_0 == BREAK || LA5_0 == CONTINUE || (LA5_0 >= EXECLINES && LA5_0 <= EXIT) || (LA5_0 >= FATALERROR && LA5_0 <= FUNC_NAME) || LA5_0 == GOTO || (LA5_0 >= IF && LA5_0 <= IF_NOT) || LA5_0 == LABEL || LA5_0 == RETURN || (LA5_0 >= SELECT && LA5_0 <= SELECTWITHPREVIEW)) )
 		    		{
 		    			alt5 = 1;
 		    		}
@@ -312,12 +312,12 @@ public partial class ModScriptParser : AntlrParserBase
 		    		{
 		    			int LA7_1 = input.LA(2);
 
-		    			if ( (LA7_1 == 9 || LA7_1 == CONTINUE || (LA7_1 >= EXECLINES && LA7_1 <= EXIT) || (LA7_1 >= FATALERROR && LA7_1 <= FUNC_NAME) || LA7_1 == GOTO || (LA7_1 >= IF && LA7_1 <= IF_NOT) || LA7_1 == 39 || LA7_1 == NEWLINE || LA7_1 == RETURN || (LA7_1 >= SELECT && LA7_1 <= SELECTWITHPREVIEW)) )
+		    			if ( (LA7_1 == BREAK || LA7_1 == CONTINUE || (LA7_1 >= EXECLINES && LA7_1 <= EXIT) || (LA7_1 >= FATALERROR && LA7_1 <= FUNC_NAME) || LA7_1 == GOTO || (LA7_1 >= IF && LA7_1 <= IF_NOT) || LA7_1 == LABEL || LA7_1 == NEWLINE || LA7_1 == RETURN || (LA7_1 >= SELECT && LA7_1 <= SELECTWITHPREVIEW)) )
 		    			{
 		    				alt7 = 1;
 		    			}
 		    		}
-		    		else if ( (LA7_0 == 9 || LA7_0 == CONTINUE || (LA7_0 >= EXECLINES && LA7_0 <= EXIT) || (LA7_0 >= FATALERROR && LA7_0 <= FUNC_NAME) || LA7_0 == GOTO || (LA7_0 >= IF && LA7_0 <= IF_NOT) || LA7_0 == 39 || LA7_0 == RETURN || (LA7_0 >= SELECT && LA7_0 <= SELECTWITHPREVIEW)) )
+		    		else if ( (LA7_0 == BREAK || LA7_0 == CONTINUE || (LA7_0 >= EXECLINES && LA7_0 <= EXIT) || (LA7_0 >= FATALERROR && LA7_0 <= FUNC_NAME) || LA7_0 == GOTO || (LA7_0 >= IF && LA7_0 <= IF_NOT) || LA7_0 == LABEL || LA7_0 == RETURN || (LA7_0 >= SELECT && LA7_0 <= SELECTWITHPREVIEW)) )
 		    		{
 		    			alt7 = 1;
 		    		}
@@ -410,7 +410,7 @@ public partial class ModScriptParser : AntlrParserBase
 	int alt5 = 8;
 	switch ( input.LA(1) ) 
 	{
-	case 9:
+	case BREAK:
 		{
 	    alt5 = 1;
 	    }
@@ -440,7 +440,7 @@ public partial class ModScriptParser : AntlrParserBase
 	    alt5 = 6;
 	    }
 	    break;
-	case 39:
+	case LABEL:
 		{
 	    alt5 = 7;
 	    }
@@ -465,7 +465,7 @@ public partial class ModScriptParser : AntlrParserBase
 	    	{
 	    	root_0 = (CommonTree)adaptor.Nil();
 
-	    	BREAK30=(IToken)Match(input,9,Follow._BREAK_in_flow_ctl418);
+	    	BREAK30=(IToken)Match(input,BREAK,Follow._BREAK_in_flow_ctl418);
 	    	BREAK30_tree = (CommonTree)adaptor.Create(BREAK30);
 	    	adaptor.AddChild(root_0, BREAK30_tree);
 	    	}

@@ -170,22 +170,22 @@ public partial class ModScriptParser : FomodInstaller.Util.Antlr.AntlrParserBase
                 	alt24 = 1;
                 	}
                     break;
-                case 53:
+                case SELECTMANY:
                 	{
                 	alt24 = 2;
                 	}
                     break;
-                case 56:
+                case SELECTMANYWITHPREVIEW:
                 	{
                 	alt24 = 3;
                 	}
                     break;
-                case 54:
+                case SELECTMANYWITHDESCRIPTIONS:
                 	{
                 	alt24 = 4;
                 	}
                     break;
-                case 55:
+                case SELECTMANYWITHDESCRIPTIONSANDPREVIEWS:
                 	{
                 	alt24 = 5;
                 	}
@@ -195,12 +195,12 @@ public partial class ModScriptParser : FomodInstaller.Util.Antlr.AntlrParserBase
                 	alt24 = 6;
                 	}
                     break;
-                case 59:
+                case SELECTWITHDESCRIPTIONS:
                 	{
                 	alt24 = 7;
                 	}
                     break;
-                case 60:
+                case SELECTWITHDESCRIPTIONSANDPREVIEWS:
                 	{
                 	alt24 = 8;
                 	}
@@ -474,7 +474,7 @@ public partial class ModScriptParser : FomodInstaller.Util.Antlr.AntlrParserBase
             	        	        {
             	        	            int LA25_0 = input.LA(1);
 
-            	        	            if ( (LA25_0 == 9 || (LA25_0 >= CASE && LA25_0 <= COUNT) || LA25_0 == DEFAULT || (LA25_0 >= EACH && LA25_0 <= ENDSELECT) || (LA25_0 >= EXECLINES && LA25_0 <= EXIT) || (LA25_0 >= FATALERROR && LA25_0 <= FUNC_NAME) || LA25_0 == GOTO || (LA25_0 >= IDENTIFIER && LA25_0 <= IF_NOT) || LA25_0 == 39 || LA25_0 == 48 || LA25_0 == 50 || (LA25_0 >= SELECT && LA25_0 <= STRING_LITERAL) || LA25_0 == VARIABLE) )
+            	        	            if ( (LA25_0 == BREAK || (LA25_0 >= CASE && LA25_0 <= COUNT) || LA25_0 == DEFAULT || (LA25_0 >= EACH && LA25_0 <= ENDSELECT) || (LA25_0 >= EXECLINES && LA25_0 <= EXIT) || (LA25_0 >= FATALERROR && LA25_0 <= FUNC_NAME) || LA25_0 == GOTO || (LA25_0 >= IDENTIFIER && LA25_0 <= IF_NOT) || LA25_0 == LABEL || LA25_0 == QUOTED_LITERAL || LA25_0 == RETURN || (LA25_0 >= SELECT && LA25_0 <= STRING_LITERAL) || LA25_0 == VARIABLE) )
             	        	            {
             	        	                alt25 = 1;
             	        	            }
@@ -538,7 +538,7 @@ public partial class ModScriptParser : FomodInstaller.Util.Antlr.AntlrParserBase
             	    {
             	        int LA27_1 = input.LA(2);
 
-            	        if ( (LA27_1 == 9 || LA27_1 == 12 || (LA27_1 >= EXECLINES && LA27_1 <= EXIT) || (LA27_1 >= FATALERROR && LA27_1 <= FUNC_NAME) || LA27_1 == GOTO || (LA27_1 >= IF && LA27_1 <= IF_NOT) || LA27_1 == 39 || LA27_1 == NEWLINE || LA27_1 == 50 || (LA27_1 >= SELECT && LA27_1 <= SELECTWITHPREVIEW)) )
+            	        if ( (LA27_1 == BREAK || LA27_1 == CONTINUE || (LA27_1 >= EXECLINES && LA27_1 <= EXIT) || (LA27_1 >= FATALERROR && LA27_1 <= FUNC_NAME) || LA27_1 == GOTO || (LA27_1 >= IF && LA27_1 <= IF_NOT) || LA27_1 == LABEL || LA27_1 == NEWLINE || LA27_1 == RETURN || (LA27_1 >= SELECT && LA27_1 <= SELECTWITHPREVIEW)) )
             	        {
             	            alt27 = 1;
             	        }
