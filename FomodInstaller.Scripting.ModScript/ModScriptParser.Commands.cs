@@ -39,7 +39,7 @@ public partial class ModScriptParser : AntlrParserBase
 
             	retval.Stop = input.LT(-1);
             	retval.Tree = (CommonTree)adaptor.RulePostProcessing(root_0);
-            	adaptor.SetTokenBoundaries(retval.Tree, (IToken) retval.Start, (IToken) retval.Stop);
+            	adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
 
             }
 
@@ -87,7 +87,7 @@ public partial class ModScriptParser : AntlrParserBase
 
             	retval.Stop = input.LT(-1);
             	retval.Tree = (CommonTree)adaptor.RulePostProcessing(root_0);
-            	adaptor.SetTokenBoundaries(retval.Tree, (IToken) retval.Start, (IToken) retval.Stop);
+            	adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
 
             }
 
@@ -135,7 +135,7 @@ public partial class ModScriptParser : AntlrParserBase
 
             	retval.Stop = input.LT(-1);
             	retval.Tree = (CommonTree)adaptor.RulePostProcessing(root_0);
-            	adaptor.SetTokenBoundaries(retval.Tree, (IToken) retval.Start, (IToken) retval.Stop);
+            	adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
 
             }
 
@@ -176,7 +176,7 @@ public partial class ModScriptParser : AntlrParserBase
 
             	retval.Stop = input.LT(-1);
             	retval.Tree = (CommonTree)adaptor.RulePostProcessing(root_0);
-            	adaptor.SetTokenBoundaries(retval.Tree, (IToken) retval.Start, (IToken) retval.Stop);
+            	adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
 
             }
 
@@ -223,7 +223,7 @@ public partial class ModScriptParser : AntlrParserBase
 
             	retval.Stop = input.LT(-1);
             	retval.Tree = (CommonTree)adaptor.RulePostProcessing(root_0);
-            	adaptor.SetTokenBoundaries(retval.Tree, (IToken) retval.Start, (IToken) retval.Stop);
+            	adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
 
             }
 
@@ -276,7 +276,7 @@ public partial class ModScriptParser : AntlrParserBase
 
             	retval.Stop = input.LT(-1);
             	retval.Tree = (CommonTree)adaptor.RulePostProcessing(root_0);
-            	adaptor.SetTokenBoundaries(retval.Tree, (IToken) retval.Start, (IToken) retval.Stop);
+            	adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
 
             }
 
@@ -361,7 +361,7 @@ public partial class ModScriptParser : AntlrParserBase
 
             	retval.Stop = input.LT(-1);
             	retval.Tree = (CommonTree)adaptor.RulePostProcessing(root_0);
-            	adaptor.SetTokenBoundaries(retval.Tree, (IToken) retval.Start, (IToken) retval.Stop);
+            	adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
 
             }
 
@@ -446,7 +446,7 @@ public partial class ModScriptParser : AntlrParserBase
 
             	retval.Stop = input.LT(-1);
             	retval.Tree = (CommonTree)adaptor.RulePostProcessing(root_0);
-            	adaptor.SetTokenBoundaries(retval.Tree, (IToken) retval.Start, (IToken) retval.Stop);
+            	adaptor.SetTokenBoundaries(retval.Tree, retval.Start, retval.Stop);
 
             }
 

@@ -42,7 +42,7 @@ public partial class ModScriptParser : FomodInstaller.Util.Antlr.AntlrParserBase
     
             	SELECTVAR276=(IToken)Match(input,SELECTVAR,Follow._SELECTVAR_in_switch_cmd_var626); 
             		SELECTVAR276_tree = (CommonTree)adaptor.Create(SELECTVAR276);
-            		root_0 = (CommonTree)adaptor.BecomeRoot((CommonTree)SELECTVAR276_tree, root_0);
+            		root_0 = (CommonTree)adaptor.BecomeRoot(SELECTVAR276_tree, root_0);
 
 
             	PushFollow(Follow._arg_in_switch_cmd_var629);
@@ -102,7 +102,7 @@ public partial class ModScriptParser : FomodInstaller.Util.Antlr.AntlrParserBase
     
             	SELECTSTRING278=(IToken)Match(input,SELECTSTRING,Follow._SELECTSTRING_in_switch_cmd_str636); 
             		SELECTSTRING278_tree = (CommonTree)adaptor.Create(SELECTSTRING278);
-            		root_0 = (CommonTree)adaptor.BecomeRoot((CommonTree)SELECTSTRING278_tree, root_0);
+            		root_0 = (CommonTree)adaptor.BecomeRoot(SELECTSTRING278_tree, root_0);
 
 
             	PushFollow(Follow._arg_in_switch_cmd_str639);

@@ -103,8 +103,7 @@ public partial class ModScriptParser : FomodInstaller.Util.Antlr.AntlrParserBase
     public ModScriptParser(ITokenStream input, RecognizerSharedState state)
 		: base(input, state)
     {
-		ITreeAdaptor adaptorOrNull = null;
-		this.adaptor = adaptorOrNull ?? new CommonTreeAdaptor();
+		this.adaptor = new CommonTreeAdaptor();
     }
     
     private ITreeAdaptor adaptor;
@@ -501,7 +500,7 @@ public partial class ModScriptParser : FomodInstaller.Util.Antlr.AntlrParserBase
     	    {
     	    	root_0 = (CommonTree)adaptor.Nil();
 
-    	    	set12 = (IToken)input.LT(1);
+    	    	set12 = input.LT(1);
     	    	if ( input.LA(1) == BREAK || (input.LA(1) >= CASE && input.LA(1) <= COUNT) || input.LA(1) == DEFAULT || (input.LA(1) >= EACH && input.LA(1) <= ENDSELECT) || (input.LA(1) >= EXECLINES && input.LA(1) <= EXIT) || (input.LA(1) >= FATALERROR && input.LA(1) <= FOR) || input.LA(1) == GOTO || (input.LA(1) >= IF && input.LA(1) <= IF_NOT) || input.LA(1) == LABEL || input.LA(1) == RETURN || (input.LA(1) >= SELECT && input.LA(1) <= SELECTWITHPREVIEW) )
     	    	{
     	    	    input.Consume();
