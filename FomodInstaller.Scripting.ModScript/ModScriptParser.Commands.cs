@@ -3,8 +3,6 @@ using FomodInstaller.Util.Antlr;
 using Hashtable = System.Collections.Hashtable;
 
 namespace FomodInstaller.Scripting.ModScript {
-using Antlr.Runtime;
-using Hashtable = System.Collections.Hashtable;
 using Antlr.Runtime.Tree;
 
 public partial class ModScriptParser : AntlrParserBase

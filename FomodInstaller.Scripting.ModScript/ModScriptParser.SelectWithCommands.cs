@@ -1,7 +1,5 @@
 using Antlr.Runtime;
-using Stack = System.Collections.Generic.Stack<object>;
 using Antlr.Runtime.Tree;
-using System.CodeDom.Compiler;
 
 using FomodInstaller.Util.Antlr;
 

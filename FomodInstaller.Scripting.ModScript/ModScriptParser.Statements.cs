@@ -4,7 +4,6 @@ using IList 			= System.Collections.IList;
 using ArrayList 	    = System.Collections.ArrayList;
 using IDictionary		= System.Collections.IDictionary;
 using Hashtable 		= System.Collections.Hashtable;
-using Console           = System.Console;
 
 using FomodInstaller.Util.Antlr;
 

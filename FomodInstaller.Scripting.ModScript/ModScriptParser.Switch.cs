@@ -4,13 +4,12 @@ using System.Collections.Generic;
 using Antlr.Runtime;
 using IList 		= System.Collections.IList;
 using ArrayList 	= System.Collections.ArrayList;
-using DebugTreeAdaptor = Antlr.Runtime.Tree.CommonTreeAdaptor;using Hashtable = System.Collections.Hashtable;
+using Hashtable = System.Collections.Hashtable;
 using FomodInstaller.Interface;
 using FomodInstaller.Util.Antlr;
 using FomodInstaller.Util;
 
 using Antlr.Runtime.Tree;
-using ITree = Antlr.Runtime.Tree.ITree;
 
 namespace  FomodInstaller.Scripting.ModScript 
 {

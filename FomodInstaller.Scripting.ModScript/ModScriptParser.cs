@@ -1,8 +1,3 @@
-using System;
-using System.Collections.Generic;
-using Antlr.Runtime;
-using Antlr.Runtime.Tree;
-
 #pragma warning disable 168, 219
 #pragma warning disable 162
 
