@@ -20,7 +20,7 @@ public partial class ModScriptParser : AntlrParserBase
     
     
 	// $ANTLR start "for_cnt"
-	// AstStatementParser.g:851:0: for_cnt : COUNT arg arg arg ( arg )? ;
+	// for_cnt : COUNT arg arg arg ( arg )? ;
 	[GrammarRule("for_cnt")]
 	private AstParserRuleReturnScope<CommonTree, IToken> for_cnt()
 	{
@@ -38,7 +38,7 @@ public partial class ModScriptParser : AntlrParserBase
 
 		try 
     	{
-    	    // AstStatementParser.g:851:7: ( COUNT arg arg arg ( arg )? ) // AstStatementParser.g:852:2: COUNT arg arg arg ( arg )?
+    	    // ( COUNT arg arg arg ( arg )? ) // COUNT arg arg arg ( arg )?
     	    {
     	    	root_0 = (CommonTree)adaptor.Nil();
 
@@ -61,7 +61,7 @@ public partial class ModScriptParser : AntlrParserBase
     	    	PopFollow();
 
     	    	adaptor.AddChild(root_0, arg121.Tree);
-    	    	// AstStatementParser.g:852:20: ( arg )?
+    	    	// ( arg )?
     	    	int alt18 = 2;
     	    	try 
     	    	{
@@ -74,7 +74,7 @@ public partial class ModScriptParser : AntlrParserBase
     	    	    switch (alt18) 
     	    	    {
     	    	        case 1 :
-    	    	            // AstStatementParser.g:852:20: arg
+    	    	            // arg
     	    	            {
     	    	            	PushFollow(Follow._arg_in_for_cnt801);
     	    	            	arg122 = arg();
@@ -115,7 +115,7 @@ public partial class ModScriptParser : AntlrParserBase
     // $ANTLR end "for_cnt"
     
 	// $ANTLR start "for_func"
-	// AstStatementParser.g:855:0: for_func : FUNC_NAME a= arg (b+= arg )* -> $a ^( FUNC_NAME $b* ) ;
+	// for_func : FUNC_NAME a= arg (b+= arg )* -> $a ^( FUNC_NAME $b* ) ;
 	[GrammarRule("for_func")]
 	private AstParserRuleReturnScope<CommonTree, IToken> for_func()
 	{
@@ -131,8 +131,8 @@ public partial class ModScriptParser : AntlrParserBase
 		RewriteRuleSubtreeStream stream_arg = new RewriteRuleSubtreeStream(adaptor,"rule arg");
 		try 
     	{
-    	    // AstStatementParser.g:856:2: ( FUNC_NAME a= arg (b+= arg )* -> $a ^( FUNC_NAME $b* ) )
-    	    // AstStatementParser.g:857:4: FUNC_NAME a= arg (b+= arg )*
+    	    // ( FUNC_NAME a= arg (b+= arg )* -> $a ^( FUNC_NAME $b* ) )
+    	    // FUNC_NAME a= arg (b+= arg )*
     	    {
     	    	FUNC_NAME123=(IToken)Match(input,FUNC_NAME,Follow._FUNC_NAME_in_for_func811);  
     	    	stream_FUNC_NAME.Add(FUNC_NAME123);
@@ -142,7 +142,7 @@ public partial class ModScriptParser : AntlrParserBase
     	    	PopFollow();
 
     	    	stream_arg.Add(a.Tree);
-    	    	// AstStatementParser.g:858:4: (b+= arg )*
+    	    	// (b+= arg )*
     	    	try 
     	    	{
     	    	    for ( ;; )
@@ -159,7 +159,7 @@ public partial class ModScriptParser : AntlrParserBase
     	    	        if (alt19 != 1)
     	    	            break;
 
-    	    	        // AstStatementParser.g:858:6: b+= arg
+    	    	        // b+= arg
     	    	        {
     	    	        	PushFollow(Follow._arg_in_for_func819);
     	    	        	b = arg();
@@ -191,15 +191,15 @@ public partial class ModScriptParser : AntlrParserBase
     	    	RewriteRuleSubtreeStream stream_b = new RewriteRuleSubtreeStream(adaptor, "token b", list_b);
 
     	    	root_0 = (CommonTree)adaptor.Nil();
-    	    	// 859:3: -> $a ^( FUNC_NAME $b* )
+    	    	// -> $a ^( FUNC_NAME $b* )
     	    	{
     	    	    adaptor.AddChild(root_0, stream_a.NextTree());
-    	    	    // AstStatementParser.g:861:4: ^( FUNC_NAME $b* )
+    	    	    // ^( FUNC_NAME $b* )
     	    	    {
     	    	    	CommonTree root_1 = (CommonTree)adaptor.Nil();
     	    	    	root_1 = (CommonTree)adaptor.BecomeRoot(stream_FUNC_NAME.NextNode(), root_1);
 
-    	    	    	// AstStatementParser.g:862:6: $b*
+    	    	    	// $b*
     	    	    	while ( stream_b.HasNext  )
     	    	    	{
     	    	    	    adaptor.AddChild(root_1, stream_b.NextTree());
@@ -236,7 +236,7 @@ public partial class ModScriptParser : AntlrParserBase
     // $ANTLR end "for_func"
     
 	// $ANTLR start "for_each"
-	// AstStatementParser.g:866:0: for_each : EACH for_func ;
+	// for_each : EACH for_func ;
 	[GrammarRule("for_each")]
 	private AstParserRuleReturnScope<CommonTree, IToken> for_each()
 	{
@@ -251,8 +251,8 @@ public partial class ModScriptParser : AntlrParserBase
 
 		try 
     	{
-    	    // AstStatementParser.g:867:2: ( EACH for_func )
-    	    // AstStatementParser.g:868:2: EACH for_func
+    	    // ( EACH for_func )
+    	    // EACH for_func
     	    {
     	    	root_0 = (CommonTree)adaptor.Nil();
 
@@ -290,7 +290,7 @@ public partial class ModScriptParser : AntlrParserBase
     // $ANTLR end "for_each"
     
 	// $ANTLR start "for_cmd"
-	// AstStatementParser.g:871:0: for_cmd : FOR (cnt= for_cnt | ff= for_each ) ;
+	// for_cmd : FOR (cnt= for_cnt | ff= for_each ) ;
 	[GrammarRule("for_cmd")]
 	private AstParserRuleReturnScope<CommonTree, IToken> for_cmd()
 	{
@@ -306,8 +306,8 @@ public partial class ModScriptParser : AntlrParserBase
 
 		try 
     	{
-    	    // AstStatementParser.g:871:9: ( FOR (cnt= for_cnt | ff= for_each ) )
-    	    // AstStatementParser.g:872:4: FOR (cnt= for_cnt | ff= for_each )
+    	    // ( FOR (cnt= for_cnt | ff= for_each ) )
+    	    // FOR (cnt= for_cnt | ff= for_each )
     	    {
     	    	root_0 = (CommonTree)adaptor.Nil();
 
@@ -315,7 +315,7 @@ public partial class ModScriptParser : AntlrParserBase
     	    	FOR126_tree = (CommonTree)adaptor.Create(FOR126);
     	    	root_0 = (CommonTree)adaptor.BecomeRoot(FOR126_tree, root_0);
 
-    	    	// AstStatementParser.g:872:9: (cnt= for_cnt | ff= for_each )
+    	    	// (cnt= for_cnt | ff= for_each )
     	    	int alt20 = 2;
     	    	try 
     	    	{
@@ -342,7 +342,7 @@ public partial class ModScriptParser : AntlrParserBase
     	    	switch (alt20) 
     	    	{
     	    	    case 1 :
-    	    	        // AstStatementParser.g:872:11: cnt= for_cnt
+    	    	        // cnt= for_cnt
     	    	        {
     	    	        	PushFollow(Follow._for_cnt_in_for_cmd858);
     	    	        	cnt = for_cnt();
@@ -353,7 +353,7 @@ public partial class ModScriptParser : AntlrParserBase
     	    	        }
     	    	        break;
     	    	    case 2 :
-    	    	        // AstStatementParser.g:872:23: ff= for_each
+    	    	        // ff= for_each
     	    	        {
     	    	        	PushFollow(Follow._for_each_in_for_cmd862);
     	    	        	ff = for_each();
@@ -391,7 +391,7 @@ public partial class ModScriptParser : AntlrParserBase
     // $ANTLR end "for_cmd"
     
 	// $ANTLR start "for_loop"
-	// AstStatementParser.g:874:0: for_loop : for_cmd NEWLINE block NEWLINE ENDFOR ;
+	// for_loop : for_cmd NEWLINE block NEWLINE ENDFOR ;
 	[GrammarRule("for_loop")]
 	private AstParserRuleReturnScope<CommonTree, IToken> for_loop()
 	{
@@ -407,8 +407,8 @@ public partial class ModScriptParser : AntlrParserBase
 
 		try 
     	{
-    	    // AstStatementParser.g:875:2: ( for_cmd NEWLINE block NEWLINE ENDFOR )
-    	    // AstStatementParser.g:876:4: for_cmd NEWLINE block NEWLINE ENDFOR
+    	    // ( for_cmd NEWLINE block NEWLINE ENDFOR )
+    	    // for_cmd NEWLINE block NEWLINE ENDFOR
     	    {
     	    	root_0 = (CommonTree)adaptor.Nil();
 

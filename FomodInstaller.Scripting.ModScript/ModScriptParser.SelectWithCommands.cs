@@ -8,7 +8,7 @@ namespace FomodInstaller.Scripting.ModScript
 public partial class ModScriptParser : FomodInstaller.Util.Antlr.AntlrParserBase {
 
 	// $ANTLR start "switch_cmd_smp"
-	// ModSc.g:88:1: switch_cmd_smp : SELECTMANYWITHPREVIEW ^ arg ( switch_opt2 )+ ;
+	// switch_cmd_smp : SELECTMANYWITHPREVIEW ^ arg ( switch_opt2 )+ ;
 	[GrammarRule("switch_cmd_smp")]
 	private AstParserRuleReturnScope<Antlr.Runtime.Tree.CommonTree, IToken> switch_cmd_smp()
 	{
@@ -25,8 +25,8 @@ public partial class ModScriptParser : FomodInstaller.Util.Antlr.AntlrParserBase
 
 		try
 		{
-			// ModSc.g:89:2: ( SELECTMANYWITHPREVIEW ^ arg ( switch_opt2 )+ )
-			// ModSc.g:90:2: SELECTMANYWITHPREVIEW ^ arg ( switch_opt2 )+
+			// ( SELECTMANYWITHPREVIEW ^ arg ( switch_opt2 )+ )
+			// SELECTMANYWITHPREVIEW ^ arg ( switch_opt2 )+
 			{
 			root_0 = (CommonTree)adaptor.Nil();
 
@@ -41,7 +41,7 @@ public partial class ModScriptParser : FomodInstaller.Util.Antlr.AntlrParserBase
 
 			adaptor.AddChild(root_0, arg180.Tree);
 
-			// ModSc.g:91:2: ( switch_opt2 )+
+			// ( switch_opt2 )+
 			int cnt12=0;
 			try
 			{
@@ -65,7 +65,7 @@ public partial class ModScriptParser : FomodInstaller.Util.Antlr.AntlrParserBase
 			        switch (alt12)
 			    	{
 			    		case 1:
-			    		    // ModSc.g:0:0: switch_opt2
+			    		    // switch_opt2
 			    		    {
 			    		    PushFollow(Follow._switch_opt2_in_switch_cmd_smp553);
 			    		    switch_opt2181 = switch_opt2();
@@ -116,7 +116,7 @@ public partial class ModScriptParser : FomodInstaller.Util.Antlr.AntlrParserBase
 
 
 	// $ANTLR start "switch_cmd_smd"
-	// ModSc.g:95:1: switch_cmd_smd : SELECTMANYWITHDESCRIPTIONS ^ arg ( switch_opt2 )+ ;
+	// switch_cmd_smd : SELECTMANYWITHDESCRIPTIONS ^ arg ( switch_opt2 )+ ;
 	[GrammarRule("switch_cmd_smd")]
 	private AstParserRuleReturnScope<Antlr.Runtime.Tree.CommonTree, IToken> switch_cmd_smd()
 	{
@@ -133,8 +133,8 @@ public partial class ModScriptParser : FomodInstaller.Util.Antlr.AntlrParserBase
 
 		try
 		{
-			// ModSc.g:96:2: ( SELECTMANYWITHDESCRIPTIONS ^ arg ( switch_opt2 )+ )
-			// ModSc.g:97:2: SELECTMANYWITHDESCRIPTIONS ^ arg ( switch_opt2 )+
+			// ( SELECTMANYWITHDESCRIPTIONS ^ arg ( switch_opt2 )+ )
+			// SELECTMANYWITHDESCRIPTIONS ^ arg ( switch_opt2 )+
 			{
 			root_0 = (CommonTree)adaptor.Nil();
 
@@ -149,7 +149,7 @@ public partial class ModScriptParser : FomodInstaller.Util.Antlr.AntlrParserBase
 
 			adaptor.AddChild(root_0, arg183.Tree);
 
-			// ModSc.g:98:2: ( switch_opt2 )+
+			// ( switch_opt2 )+
 			int cnt13=0;
 			try
 			{
@@ -173,7 +173,7 @@ public partial class ModScriptParser : FomodInstaller.Util.Antlr.AntlrParserBase
 			        switch (alt13)
 			    	{
 			    		case 1:
-			    		    // ModSc.g:0:0: switch_opt2
+			    		    // switch_opt2
 			    		    {
 			    		    PushFollow(Follow._switch_opt2_in_switch_cmd_smd566);
 			    		    switch_opt2184 = switch_opt2();
@@ -224,7 +224,7 @@ public partial class ModScriptParser : FomodInstaller.Util.Antlr.AntlrParserBase
 
 
 	// $ANTLR start "switch_cmd_smdp"
-	// ModSc.g:102:1: switch_cmd_smdp : SELECTMANYWITHDESCRIPTIONSANDPREVIEWS ^ arg ( switch_opt3 )+ ;
+	// switch_cmd_smdp : SELECTMANYWITHDESCRIPTIONSANDPREVIEWS ^ arg ( switch_opt3 )+ ;
 	[GrammarRule("switch_cmd_smdp")]
 	private AstParserRuleReturnScope<Antlr.Runtime.Tree.CommonTree, IToken> switch_cmd_smdp()
 	{
@@ -241,8 +241,8 @@ public partial class ModScriptParser : FomodInstaller.Util.Antlr.AntlrParserBase
 
 		try
 		{
-			// ModSc.g:103:2: ( SELECTMANYWITHDESCRIPTIONSANDPREVIEWS ^ arg ( switch_opt3 )+ )
-			// ModSc.g:104:2: SELECTMANYWITHDESCRIPTIONSANDPREVIEWS ^ arg ( switch_opt3 )+
+			// ( SELECTMANYWITHDESCRIPTIONSANDPREVIEWS ^ arg ( switch_opt3 )+ )
+			// SELECTMANYWITHDESCRIPTIONSANDPREVIEWS ^ arg ( switch_opt3 )+
 			{
 			root_0 = (CommonTree)adaptor.Nil();
 
@@ -257,7 +257,7 @@ public partial class ModScriptParser : FomodInstaller.Util.Antlr.AntlrParserBase
 
 			adaptor.AddChild(root_0, arg186.Tree);
 
-			// ModSc.g:105:2: ( switch_opt3 )+
+			// ( switch_opt3 )+
 			int cnt14=0;
 			try
 			{
@@ -281,7 +281,7 @@ public partial class ModScriptParser : FomodInstaller.Util.Antlr.AntlrParserBase
 			        switch (alt14)
 			    	{
 			    		case 1:
-			    		    // ModSc.g:0:0: switch_opt3
+			    		    // switch_opt3
 			    		    {
 			    		    PushFollow(Follow._switch_opt3_in_switch_cmd_smdp579);
 			    		    switch_opt3187 = switch_opt3();
@@ -332,7 +332,7 @@ public partial class ModScriptParser : FomodInstaller.Util.Antlr.AntlrParserBase
 
 
 	// $ANTLR start "switch_cmd_sp"
-	// ModSc.g:109:1: switch_cmd_sp : SELECTWITHPREVIEW ^ arg ( switch_opt2 )+ ;
+	// switch_cmd_sp : SELECTWITHPREVIEW ^ arg ( switch_opt2 )+ ;
 	[GrammarRule("switch_cmd_sp")]
 	private AstParserRuleReturnScope<Antlr.Runtime.Tree.CommonTree, IToken> switch_cmd_sp()
 	{
@@ -349,8 +349,8 @@ public partial class ModScriptParser : FomodInstaller.Util.Antlr.AntlrParserBase
 
 		try
 		{
-			// ModSc.g:110:2: ( SELECTWITHPREVIEW ^ arg ( switch_opt2 )+ )
-			// ModSc.g:111:2: SELECTWITHPREVIEW ^ arg ( switch_opt2 )+
+			// ( SELECTWITHPREVIEW ^ arg ( switch_opt2 )+ )
+			// SELECTWITHPREVIEW ^ arg ( switch_opt2 )+
 			{
 			root_0 = (CommonTree)adaptor.Nil();
 
@@ -365,7 +365,7 @@ public partial class ModScriptParser : FomodInstaller.Util.Antlr.AntlrParserBase
 
 			adaptor.AddChild(root_0, arg189.Tree);
 
-			// ModSc.g:112:2: ( switch_opt2 )+
+			// ( switch_opt2 )+
 			int cnt15=0;
 			try
 			{
@@ -389,7 +389,7 @@ public partial class ModScriptParser : FomodInstaller.Util.Antlr.AntlrParserBase
 			        switch (alt15)
 			    	{
 			    		case 1:
-			    		    // ModSc.g:0:0: switch_opt2
+			    		    // switch_opt2
 			    		    {
 			    		    PushFollow(Follow._switch_opt2_in_switch_cmd_sp592);
 			    		    switch_opt2190 = switch_opt2();
@@ -440,7 +440,7 @@ public partial class ModScriptParser : FomodInstaller.Util.Antlr.AntlrParserBase
 
 
 	// $ANTLR start "switch_cmd_sd"
-	// ModSc.g:116:1: switch_cmd_sd : SELECTWITHDESCRIPTIONS ^ arg ( switch_opt2 )+ ;
+	// switch_cmd_sd : SELECTWITHDESCRIPTIONS ^ arg ( switch_opt2 )+ ;
 	[GrammarRule("switch_cmd_sd")]
 	private AstParserRuleReturnScope<Antlr.Runtime.Tree.CommonTree, IToken> switch_cmd_sd()
 	{
@@ -457,8 +457,8 @@ public partial class ModScriptParser : FomodInstaller.Util.Antlr.AntlrParserBase
 
 		try
 		{
-			// ModSc.g:117:2: ( SELECTWITHDESCRIPTIONS ^ arg ( switch_opt2 )+ )
-			// ModSc.g:118:2: SELECTWITHDESCRIPTIONS ^ arg ( switch_opt2 )+
+			// ( SELECTWITHDESCRIPTIONS ^ arg ( switch_opt2 )+ )
+			// SELECTWITHDESCRIPTIONS ^ arg ( switch_opt2 )+
 			{
 			root_0 = (CommonTree)adaptor.Nil();
 
@@ -473,7 +473,7 @@ public partial class ModScriptParser : FomodInstaller.Util.Antlr.AntlrParserBase
 
 			adaptor.AddChild(root_0, arg192.Tree);
 
-			// ModSc.g:119:2: ( switch_opt2 )+
+			// ( switch_opt2 )+
 			int cnt16=0;
 			try
 			{
@@ -497,7 +497,7 @@ public partial class ModScriptParser : FomodInstaller.Util.Antlr.AntlrParserBase
 			        switch (alt16)
 			    	{
 			    		case 1:
-			    		    // ModSc.g:0:0: switch_opt2
+			    		    // switch_opt2
 			    		    {
 			    		    PushFollow(Follow._switch_opt2_in_switch_cmd_sd605);
 			    		    switch_opt2193 = switch_opt2();
@@ -548,7 +548,7 @@ public partial class ModScriptParser : FomodInstaller.Util.Antlr.AntlrParserBase
 
 
 	// $ANTLR start "switch_cmd_sdp"
-	// ModSc.g:123:1: switch_cmd_sdp : SELECTWITHDESCRIPTIONSANDPREVIEWS ^ arg ( switch_opt3 )+ ;
+	// switch_cmd_sdp : SELECTWITHDESCRIPTIONSANDPREVIEWS ^ arg ( switch_opt3 )+ ;
 	[GrammarRule("switch_cmd_sdp")]
 	private AstParserRuleReturnScope<Antlr.Runtime.Tree.CommonTree, IToken> switch_cmd_sdp()
 	{
@@ -565,8 +565,8 @@ public partial class ModScriptParser : FomodInstaller.Util.Antlr.AntlrParserBase
 
 		try
 		{
-			// ModSc.g:124:2: ( SELECTWITHDESCRIPTIONSANDPREVIEWS ^ arg ( switch_opt3 )+ )
-			// ModSc.g:125:2: SELECTWITHDESCRIPTIONSANDPREVIEWS ^ arg ( switch_opt3 )+
+			// ( SELECTWITHDESCRIPTIONSANDPREVIEWS ^ arg ( switch_opt3 )+ )
+			// SELECTWITHDESCRIPTIONSANDPREVIEWS ^ arg ( switch_opt3 )+
 			{
 			root_0 = (CommonTree)adaptor.Nil();
 
@@ -581,7 +581,7 @@ public partial class ModScriptParser : FomodInstaller.Util.Antlr.AntlrParserBase
 
 			adaptor.AddChild(root_0, arg195.Tree);
 
-			// ModSc.g:126:2: ( switch_opt3 )+
+			// ( switch_opt3 )+
 			int cnt17=0;
 			try
 			{
@@ -605,7 +605,7 @@ public partial class ModScriptParser : FomodInstaller.Util.Antlr.AntlrParserBase
 			        switch (alt17)
 			    	{
 			    		case 1:
-			    		    // ModSc.g:0:0: switch_opt3
+			    		    // switch_opt3
 			    		    {
 			    		    PushFollow(Follow._switch_opt3_in_switch_cmd_sdp618);
 			    		    switch_opt3196 = switch_opt3();

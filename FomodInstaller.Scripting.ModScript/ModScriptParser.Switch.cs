@@ -31,8 +31,8 @@ public partial class ModScriptParser : FomodInstaller.Util.Antlr.AntlrParserBase
     
         try 
     	{
-    	    // ModScript.g:495:4: ( SELECTVAR ^ arg )
-            // ModScript.g:495:6: SELECTVAR ^ arg
+    	    // ( SELECTVAR ^ arg )
+            // SELECTVAR ^ arg
             {
     
             	root_0 = (CommonTree)adaptor.Nil();
@@ -91,8 +91,8 @@ public partial class ModScriptParser : FomodInstaller.Util.Antlr.AntlrParserBase
     
         try 
     	{
-    	    // ModScript.g:496:4: ( SELECTSTRING ^ arg )
-            // ModScript.g:496:6: SELECTSTRING ^ arg
+    	    // ( SELECTSTRING ^ arg )
+            // SELECTSTRING ^ arg
             {
     
             	root_0 = (CommonTree)adaptor.Nil();
@@ -158,7 +158,7 @@ public partial class ModScriptParser : FomodInstaller.Util.Antlr.AntlrParserBase
     
         try 
     	{
-    	    // ModScript.g:500:4: ( switch_cmd_s | switch_cmd_sm | switch_cmd_smp | switch_cmd_smd | switch_cmd_smdp | switch_cmd_sp | switch_cmd_sd | switch_cmd_sdp | switch_cmd_var | switch_cmd_str )
+    	    // ( switch_cmd_s | switch_cmd_sm | switch_cmd_smp | switch_cmd_smd | switch_cmd_smdp | switch_cmd_sp | switch_cmd_sd | switch_cmd_sdp | switch_cmd_var | switch_cmd_str )
             int alt24 = 10;
             try 
     	    {
@@ -228,7 +228,7 @@ public partial class ModScriptParser : FomodInstaller.Util.Antlr.AntlrParserBase
             switch (alt24) 
             {
             case 1 :
-                // ModScript.g:500:6: switch_cmd_s
+                // switch_cmd_s
                 {
                 	root_0 = (CommonTree)adaptor.Nil();
                 
@@ -243,7 +243,7 @@ public partial class ModScriptParser : FomodInstaller.Util.Antlr.AntlrParserBase
                 }
                 break;
             case 2 :
-                // ModScript.g:500:21: switch_cmd_sm
+                // switch_cmd_sm
                 {
                 	root_0 = (CommonTree)adaptor.Nil();
                 
@@ -258,7 +258,7 @@ public partial class ModScriptParser : FomodInstaller.Util.Antlr.AntlrParserBase
                 }
                 break;
             case 3 :
-                // ModScript.g:500:37: switch_cmd_smp
+                // switch_cmd_smp
                 {
                 	root_0 = (CommonTree)adaptor.Nil();
                 
@@ -273,7 +273,7 @@ public partial class ModScriptParser : FomodInstaller.Util.Antlr.AntlrParserBase
                 }
                 break;
             case 4 :
-                // ModScript.g:500:54:  switch_cmd_smd
+                // switch_cmd_smd
                 {
                 	root_0 = (CommonTree)adaptor.Nil();
                 
@@ -288,7 +288,7 @@ public partial class ModScriptParser : FomodInstaller.Util.Antlr.AntlrParserBase
                 }
                 break;
             case 5 :
-                // ModScript.g:500:72:  switch_cmd_smdp
+                // switch_cmd_smdp
                 {
                 	root_0 = (CommonTree)adaptor.Nil();
                 
@@ -303,7 +303,7 @@ public partial class ModScriptParser : FomodInstaller.Util.Antlr.AntlrParserBase
                 }
                 break;
             case 6 :
-                // ModScript.g:501:4: switch_cmd_sp
+                // switch_cmd_sp
                 {
                 	root_0 = (CommonTree)adaptor.Nil();
                 
@@ -318,7 +318,7 @@ public partial class ModScriptParser : FomodInstaller.Util.Antlr.AntlrParserBase
                 }
                 break;
             case 7 :
-                // ModScript.g:501:20: switch_cmd_sd
+                // switch_cmd_sd
                 {
                 	root_0 = (CommonTree)adaptor.Nil();
                 
@@ -333,7 +333,7 @@ public partial class ModScriptParser : FomodInstaller.Util.Antlr.AntlrParserBase
                 }
                 break;
             case 8 :
-                // ModScript.g:501:36: switch_cmd_sdp
+                // switch_cmd_sdp
                 {
                 	root_0 = (CommonTree)adaptor.Nil();
                 
@@ -348,7 +348,7 @@ public partial class ModScriptParser : FomodInstaller.Util.Antlr.AntlrParserBase
                 }
                 break;
             case 9 :
-                // ModScript.g:501:55:  switch_cmd_var
+                // switch_cmd_var
                 {
                 	root_0 = (CommonTree)adaptor.Nil();
                 
@@ -363,7 +363,7 @@ public partial class ModScriptParser : FomodInstaller.Util.Antlr.AntlrParserBase
                 }
                 break;
             case 10 :
-                // ModScript.g:501:73:  switch_cmd_str
+                // switch_cmd_str
                 {
                 	root_0 = (CommonTree)adaptor.Nil();
                 
@@ -423,13 +423,13 @@ public partial class ModScriptParser : FomodInstaller.Util.Antlr.AntlrParserBase
         RewriteRuleSubtreeStream stream_block = new RewriteRuleSubtreeStream(adaptor,"rule block");
         try 
     	{
-    	    // ModScript.g:504:2: ( NEWLINE (a= CASE ( arg )+ |a= DEFAULT ) ( NEWLINE block -> ^( $a ( arg )* block ) | -> ^( $a ( arg )* BLOCK ) ) )
-            // ModScript.g:504:5: NEWLINE (a= CASE ( arg )+ |a= DEFAULT ) ( NEWLINE block -> ^( $a ( arg )* block ) | -> ^( $a ( arg )* BLOCK ) )
+    	    // ( NEWLINE (a= CASE ( arg )+ |a= DEFAULT ) ( NEWLINE block -> ^( $a ( arg )* block ) | -> ^( $a ( arg )* BLOCK ) ) )
+            // NEWLINE (a= CASE ( arg )+ |a= DEFAULT ) ( NEWLINE block -> ^( $a ( arg )* block ) | -> ^( $a ( arg )* BLOCK ) )
             {
             	NEWLINE291=(IToken)Match(input,NEWLINE,Follow._NEWLINE_in_switch_case696);  
             	stream_NEWLINE.Add(NEWLINE291);
 
-            	// ModScript.g:505:4: (a= CASE ( arg )+ |a= DEFAULT )
+            	// (a= CASE ( arg )+ |a= DEFAULT )
             	int alt26 = 2;
             	try 
             	{
@@ -457,12 +457,12 @@ public partial class ModScriptParser : FomodInstaller.Util.Antlr.AntlrParserBase
             	switch (alt26) 
             	{
             	    case 1 :
-            	        // ModScript.g:505:6: a= CASE ( arg )+
+            	        // a= CASE ( arg )+
             	        {
             	        	a=(IToken)Match(input,CASE,Follow._CASE_in_switch_case701);  
             	        	stream_CASE.Add(a);
 
-            	        	// ModScript.g:505:11: ( arg )+
+            	        	// ( arg )+
             	        	int cnt25 = 0;
             	        	try 
             	        	{
@@ -486,7 +486,7 @@ public partial class ModScriptParser : FomodInstaller.Util.Antlr.AntlrParserBase
             	        	        switch (alt25) 
             	        	        {
             	        	            case 1 :
-            	        	                // ModScript.g:0:0: arg
+            	        	                // arg
             	        	                {
             	        	                	PushFollow(Follow._arg_in_switch_case703);
             	        	                	arg292 = arg();
@@ -516,7 +516,7 @@ public partial class ModScriptParser : FomodInstaller.Util.Antlr.AntlrParserBase
             	        }
             	        break;
             	    case 2 :
-            	        // ModScript.g:505:17: a= DEFAULT
+            	        // a= DEFAULT
             	        {
             	        	a=(IToken)Match(input,DEFAULT,Follow._DEFAULT_in_switch_case710);  
             	        	stream_DEFAULT.Add(a);
@@ -527,7 +527,7 @@ public partial class ModScriptParser : FomodInstaller.Util.Antlr.AntlrParserBase
 
             	}
 
-            	// ModScript.g:507:4: ( NEWLINE block -> ^( $a ( arg )* block ) | -> ^( $a ( arg )* BLOCK ) )
+            	// ( NEWLINE block -> ^( $a ( arg )* block ) | -> ^( $a ( arg )* BLOCK ) )
             	int alt27 = 2;
             	try 
             	{
@@ -567,7 +567,7 @@ public partial class ModScriptParser : FomodInstaller.Util.Antlr.AntlrParserBase
             	switch (alt27) 
             	{
             	    case 1 :
-            	        // ModScript.g:507:6: NEWLINE block
+            	        // NEWLINE block
             	        {
             	        	NEWLINE293=(IToken)Match(input,NEWLINE,Follow._NEWLINE_in_switch_case720);  
             	        	stream_NEWLINE.Add(NEWLINE293);
@@ -587,9 +587,9 @@ public partial class ModScriptParser : FomodInstaller.Util.Antlr.AntlrParserBase
             	        	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
             	        	root_0 = (CommonTree)adaptor.Nil();
-            	        	// 509:6: -> ^( $a ( arg )* block )
+            	        	// -> ^( $a ( arg )* block )
             	        	{
-            	        	    // ModScript.g:509:9: ^( $a ( arg )* block )
+            	        	    // ^( $a ( arg )* block )
             	        	    {
             	        	    	CommonTree root_1 = (CommonTree)adaptor.Nil();
             	        	    	root_1 = (CommonTree)adaptor.BecomeRoot(stream_a.NextNode(), root_1);
@@ -611,7 +611,6 @@ public partial class ModScriptParser : FomodInstaller.Util.Antlr.AntlrParserBase
             	        }
             	        break;
             	    case 2 :
-            	        // ModScript.g:511:6: 
             	        {
 
             	        	// AST REWRITE
@@ -623,9 +622,9 @@ public partial class ModScriptParser : FomodInstaller.Util.Antlr.AntlrParserBase
             	        	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
             	        	root_0 = (CommonTree)adaptor.Nil();
-            	        	// 512:6: -> ^( $a ( arg )* BLOCK )
+            	        	// -> ^( $a ( arg )* BLOCK )
             	        	{
-            	        	    // ModScript.g:512:9: ^( $a ( arg )* BLOCK )
+            	        	    // ^( $a ( arg )* BLOCK )
             	        	    {
             	        	    	CommonTree root_1 = (CommonTree)adaptor.Nil();
             	        	    	root_1 = (CommonTree)adaptor.BecomeRoot(stream_a.NextNode(), root_1);
@@ -689,8 +688,8 @@ public partial class ModScriptParser : FomodInstaller.Util.Antlr.AntlrParserBase
     
         try 
     	{
-    	    // ModScript.g:516:4: ( switch_expr ( NEWLINE )* ( switch_case )+ NEWLINE ENDSELECT )
-            // ModScript.g:516:6: switch_expr ( NEWLINE )* ( switch_case )+ NEWLINE ENDSELECT
+    	    // ( switch_expr ( NEWLINE )* ( switch_case )+ NEWLINE ENDSELECT )
+            // switch_expr ( NEWLINE )* ( switch_case )+ NEWLINE ENDSELECT
             {
             	root_0 = (CommonTree)adaptor.Nil();
 
@@ -700,7 +699,7 @@ public partial class ModScriptParser : FomodInstaller.Util.Antlr.AntlrParserBase
             	PopFollow();
 
             	root_0 = (CommonTree)adaptor.BecomeRoot(switch_expr297.Tree, root_0);
-            	// ModScript.g:517:4: ( NEWLINE )*
+            	// ( NEWLINE )*
             	try 
             	{
             	    while ( true )
@@ -729,7 +728,7 @@ public partial class ModScriptParser : FomodInstaller.Util.Antlr.AntlrParserBase
             	        switch (alt28) 
             	        {
             	            case 1 :
-            	                // ModScript.g:0:0: NEWLINE
+            	                // NEWLINE
             	                {
             	                	_ = (IToken)Match(input,NEWLINE,Follow._NEWLINE_in_switch_stmt769); 
 
@@ -748,7 +747,7 @@ public partial class ModScriptParser : FomodInstaller.Util.Antlr.AntlrParserBase
             	{
             	}
 
-            	// ModScript.g:518:4: ( switch_case )+
+            	// ( switch_case )+
             	int cnt29 = 0;
             	try 
             	{
@@ -778,7 +777,7 @@ public partial class ModScriptParser : FomodInstaller.Util.Antlr.AntlrParserBase
             	        switch (alt29) 
             	        {
             	            case 1 :
-            	                // ModScript.g:0:0: switch_case
+            	                // switch_case
             	                {
             	                	PushFollow(Follow._switch_case_in_switch_stmt773);
             	                	switch_case299 = switch_case();
