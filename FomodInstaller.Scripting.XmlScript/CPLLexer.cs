@@ -263,8 +263,8 @@ namespace FomodInstaller.Scripting.XmlScript
 		{
 			try
 			{
-				int type = 4;
-				int channel = 0;
+				int type = A;
+				int channel = DefaultTokenChannel;
 				if (input.LA(1) == 65 || input.LA(1) == 97)
 				{
 					input.Consume();
@@ -286,8 +286,8 @@ namespace FomodInstaller.Scripting.XmlScript
 		{
 			try
 			{
-				int type = 8;
-				int channel = 0;
+				int type = B;
+				int channel = DefaultTokenChannel;
 				if (input.LA(1) == 66 || input.LA(1) == 98)
 				{
 					input.Consume();
@@ -309,8 +309,8 @@ namespace FomodInstaller.Scripting.XmlScript
 		{
 			try
 			{
-				int type = 9;
-				int channel = 0;
+				int type = C;
+				int channel = DefaultTokenChannel;
 				if (input.LA(1) == 67 || input.LA(1) == 99)
 				{
 					input.Consume();
@@ -332,8 +332,8 @@ namespace FomodInstaller.Scripting.XmlScript
 		{
 			try
 			{
-				int type = 10;
-				int channel = 0;
+				int type = D;
+				int channel = DefaultTokenChannel;
 				if (input.LA(1) == 68 || input.LA(1) == 100)
 				{
 					input.Consume();
@@ -355,8 +355,8 @@ namespace FomodInstaller.Scripting.XmlScript
 		{
 			try
 			{
-				int type = 11;
-				int channel = 0;
+				int type = E;
+				int channel = DefaultTokenChannel;
 				if (input.LA(1) == 69 || input.LA(1) == 101)
 				{
 					input.Consume();
@@ -378,8 +378,8 @@ namespace FomodInstaller.Scripting.XmlScript
 		{
 			try
 			{
-				int type = 13;
-				int channel = 0;
+				int type = F;
+				int channel = DefaultTokenChannel;
 				if (input.LA(1) == 70 || input.LA(1) == 102)
 				{
 					input.Consume();
@@ -401,8 +401,8 @@ namespace FomodInstaller.Scripting.XmlScript
 		{
 			try
 			{
-				int type = 16;
-				int channel = 0;
+				int type = G;
+				int channel = DefaultTokenChannel;
 				if (input.LA(1) == 71 || input.LA(1) == 103)
 				{
 					input.Consume();
@@ -424,8 +424,8 @@ namespace FomodInstaller.Scripting.XmlScript
 		{
 			try
 			{
-				int type = 18;
-				int channel = 0;
+				int type = H;
+				int channel = DefaultTokenChannel;
 				if (input.LA(1) == 72 || input.LA(1) == 104)
 				{
 					input.Consume();
@@ -447,8 +447,8 @@ namespace FomodInstaller.Scripting.XmlScript
 		{
 			try
 			{
-				int type = 19;
-				int channel = 0;
+				int type = I;
+				int channel = DefaultTokenChannel;
 				if (input.LA(1) == 73 || input.LA(1) == 105)
 				{
 					input.Consume();
@@ -470,8 +470,8 @@ namespace FomodInstaller.Scripting.XmlScript
 		{
 			try
 			{
-				int type = 22;
-				int channel = 0;
+				int type = J;
+				int channel = DefaultTokenChannel;
 				if (input.LA(1) == 74 || input.LA(1) == 106)
 				{
 					input.Consume();
@@ -493,8 +493,8 @@ namespace FomodInstaller.Scripting.XmlScript
 		{
 			try
 			{
-				int type = 23;
-				int channel = 0;
+				int type = K;
+				int channel = DefaultTokenChannel;
 				if (input.LA(1) == 75 || input.LA(1) == 107)
 				{
 					input.Consume();
@@ -516,8 +516,8 @@ namespace FomodInstaller.Scripting.XmlScript
 		{
 			try
 			{
-				int type = 24;
-				int channel = 0;
+				int type = L;
+				int channel = DefaultTokenChannel;
 				if (input.LA(1) == 76 || input.LA(1) == 108)
 				{
 					input.Consume();
@@ -539,8 +539,8 @@ namespace FomodInstaller.Scripting.XmlScript
 		{
 			try
 			{
-				int type = 26;
-				int channel = 0;
+				int type = M;
+				int channel = DefaultTokenChannel;
 				if (input.LA(1) == 77 || input.LA(1) == 109)
 				{
 					input.Consume();
@@ -562,8 +562,8 @@ namespace FomodInstaller.Scripting.XmlScript
 		{
 			try
 			{
-				int type = 29;
-				int channel = 0;
+				int type = N;
+				int channel = DefaultTokenChannel;
 				if (input.LA(1) == 78 || input.LA(1) == 110)
 				{
 					input.Consume();
@@ -585,8 +585,8 @@ namespace FomodInstaller.Scripting.XmlScript
 		{
 			try
 			{
-				int type = 32;
-				int channel = 0;
+				int type = O;
+				int channel = DefaultTokenChannel;
 				if (input.LA(1) == 79 || input.LA(1) == 111)
 				{
 					input.Consume();
@@ -608,8 +608,8 @@ namespace FomodInstaller.Scripting.XmlScript
 		{
 			try
 			{
-				int type = 34;
-				int channel = 0;
+				int type = P;
+				int channel = DefaultTokenChannel;
 				if (input.LA(1) == 80 || input.LA(1) == 112)
 				{
 					input.Consume();
@@ -631,8 +631,8 @@ namespace FomodInstaller.Scripting.XmlScript
 		{
 			try
 			{
-				int type = 35;
-				int channel = 0;
+				int type = Q;
+				int channel = DefaultTokenChannel;
 				if (input.LA(1) == 81 || input.LA(1) == 113)
 				{
 					input.Consume();
@@ -654,8 +654,8 @@ namespace FomodInstaller.Scripting.XmlScript
 		{
 			try
 			{
-				int type = 37;
-				int channel = 0;
+				int type = R;
+				int channel = DefaultTokenChannel;
 				if (input.LA(1) == 82 || input.LA(1) == 114)
 				{
 					input.Consume();
@@ -677,8 +677,8 @@ namespace FomodInstaller.Scripting.XmlScript
 		{
 			try
 			{
-				int type = 39;
-				int channel = 0;
+				int type = S;
+				int channel = DefaultTokenChannel;
 				if (input.LA(1) == 83 || input.LA(1) == 115)
 				{
 					input.Consume();
@@ -700,8 +700,8 @@ namespace FomodInstaller.Scripting.XmlScript
 		{
 			try
 			{
-				int type = 40;
-				int channel = 0;
+				int type = T;
+				int channel = DefaultTokenChannel;
 				if (input.LA(1) == 84 || input.LA(1) == 116)
 				{
 					input.Consume();
@@ -723,8 +723,8 @@ namespace FomodInstaller.Scripting.XmlScript
 		{
 			try
 			{
-				int type = 41;
-				int channel = 0;
+				int type = U;
+				int channel = DefaultTokenChannel;
 				if (input.LA(1) == 85 || input.LA(1) == 117)
 				{
 					input.Consume();
@@ -746,8 +746,8 @@ namespace FomodInstaller.Scripting.XmlScript
 		{
 			try
 			{
-				int type = 42;
-				int channel = 0;
+				int type = V;
+				int channel = DefaultTokenChannel;
 				if (input.LA(1) == 86 || input.LA(1) == 118)
 				{
 					input.Consume();
@@ -769,8 +769,8 @@ namespace FomodInstaller.Scripting.XmlScript
 		{
 			try
 			{
-				int type = 44;
-				int channel = 0;
+				int type = W;
+				int channel = DefaultTokenChannel;
 				if (input.LA(1) == 87 || input.LA(1) == 119)
 				{
 					input.Consume();
@@ -792,8 +792,8 @@ namespace FomodInstaller.Scripting.XmlScript
 		{
 			try
 			{
-				int type = 46;
-				int channel = 0;
+				int type = X;
+				int channel = DefaultTokenChannel;
 				if (input.LA(1) == 88 || input.LA(1) == 120)
 				{
 					input.Consume();
@@ -815,8 +815,8 @@ namespace FomodInstaller.Scripting.XmlScript
 		{
 			try
 			{
-				int type = 47;
-				int channel = 0;
+				int type = Y;
+				int channel = DefaultTokenChannel;
 				if (input.LA(1) == 89 || input.LA(1) == 121)
 				{
 					input.Consume();
@@ -838,8 +838,8 @@ namespace FomodInstaller.Scripting.XmlScript
 		{
 			try
 			{
-				int type = 48;
-				int channel = 0;
+				int type = Z;
+				int channel = DefaultTokenChannel;
 				if (input.LA(1) == 90 || input.LA(1) == 122)
 				{
 					input.Consume();
@@ -976,8 +976,8 @@ namespace FomodInstaller.Scripting.XmlScript
 		{
 			try
 			{
-				int type = 36;
-				int channel = 0;
+				int type = QUOTED_VALUE;
+				int channel = DefaultTokenChannel;
 				Match('"');
 				int num = 0;
 				while (true)
@@ -1026,8 +1026,8 @@ namespace FomodInstaller.Scripting.XmlScript
 		{
 			try
 			{
-				int type = 15;
-				int channel = 0;
+				int type = FLAGNAME;
+				int channel = DefaultTokenChannel;
 				Match(36);
 				int num = 0;
 				while (true)
@@ -1076,8 +1076,8 @@ namespace FomodInstaller.Scripting.XmlScript
 		{
 			try
 			{
-				int type = 17;
-				int channel = 0;
+				int type = GAME_VERSION;
+				int channel = DefaultTokenChannel;
 				mG();
 				mA();
 				mM();
@@ -1102,8 +1102,8 @@ namespace FomodInstaller.Scripting.XmlScript
 		{
 			try
 			{
-				int type = 27;
-				int channel = 0;
+				int type = MANAGER_VERSION;
+				int channel = DefaultTokenChannel;
 				mM();
 				mA();
 				mN();
@@ -1131,8 +1131,8 @@ namespace FomodInstaller.Scripting.XmlScript
 		{
 			try
 			{
-				int type = 14;
-				int channel = 0;
+				int type = FILESTATE;
+				int channel = DefaultTokenChannel;
 				int num = 3;
 				try
 				{
@@ -1182,8 +1182,8 @@ namespace FomodInstaller.Scripting.XmlScript
 		{
 			try
 			{
-				int type = 43;
-				int channel = 0;
+				int type = VERSION;
+				int channel = DefaultTokenChannel;
 				int num = 0;
 				while (true)
 				{
@@ -1356,8 +1356,8 @@ namespace FomodInstaller.Scripting.XmlScript
 		{
 			try
 			{
-				int type = 33;
-				int channel = 0;
+				int type = OR;
+				int channel = DefaultTokenChannel;
 				Match("OR");
 				state.type = type;
 				state.channel = channel;
@@ -1372,8 +1372,8 @@ namespace FomodInstaller.Scripting.XmlScript
 		{
 			try
 			{
-				int type = 6;
-				int channel = 0;
+				int type = AND;
+				int channel = DefaultTokenChannel;
 				Match("AND");
 				state.type = type;
 				state.channel = channel;
@@ -1388,8 +1388,8 @@ namespace FomodInstaller.Scripting.XmlScript
 		{
 			try
 			{
-				int type = 21;
-				int channel = 0;
+				int type = IS;
+				int channel = DefaultTokenChannel;
 				mI();
 				mS();
 				state.type = type;
@@ -1405,8 +1405,8 @@ namespace FomodInstaller.Scripting.XmlScript
 		{
 			try
 			{
-				int type = 7;
-				int channel = 0;
+				int type = ATLEAST;
+				int channel = DefaultTokenChannel;
 				Match(">=");
 				state.type = type;
 				state.channel = channel;
@@ -1421,8 +1421,8 @@ namespace FomodInstaller.Scripting.XmlScript
 		{
 			try
 			{
-				int type = 12;
-				int channel = 0;
+				int type = EQUALS;
+				int channel = DefaultTokenChannel;
 				Match('=');
 				state.type = type;
 				state.channel = channel;
@@ -1437,8 +1437,8 @@ namespace FomodInstaller.Scripting.XmlScript
 		{
 			try
 			{
-				int type = 25;
-				int channel = 0;
+				int type = LB;
+				int channel = DefaultTokenChannel;
 				Match(40);
 				state.type = type;
 				state.channel = channel;
@@ -1453,8 +1453,8 @@ namespace FomodInstaller.Scripting.XmlScript
 		{
 			try
 			{
-				int type = 38;
-				int channel = 0;
+				int type = RB;
+				int channel = DefaultTokenChannel;
 				Match(41);
 				state.type = type;
 				state.channel = channel;
@@ -1469,8 +1469,8 @@ namespace FomodInstaller.Scripting.XmlScript
 		{
 			try
 			{
-				int type = 45;
-				int channel = 0;
+				int type = WHITESPACE;
+				int channel = DefaultTokenChannel;
 				int num = 0;
 				while (true)
 				{
@@ -1519,7 +1519,7 @@ namespace FomodInstaller.Scripting.XmlScript
 						{
 							throw new EarlyExitException(12, input);
 						}
-						channel = 99;
+						channel = HIDDEN;
 						state.type = type;
 						state.channel = channel;
 						return;
