@@ -43,15 +43,15 @@ namespace FomodInstaller.Scripting.XmlScript
 			static DFA9()
 			{
 				DFA9_transitionS = new string[5] { "\u0001\u0001", "\n\u0004", "", "", "\u0001\u0003\u0001\uffff\n\u0004" };
-				DFA9_eot = DFA.UnpackEncodedString("\u0004\uffff\u0001\u0002");
-				DFA9_eof = DFA.UnpackEncodedString("\u0005\uffff");
-				DFA9_min = DFA.UnpackEncodedStringToUnsignedChars("\u0001.\u00010\u0002\uffff\u0001.");
-				DFA9_max = DFA.UnpackEncodedStringToUnsignedChars("\u0001.\u00019\u0002\uffff\u00019");
-				DFA9_accept = DFA.UnpackEncodedString("\u0002\uffff\u0001\u0002\u0001\u0001\u0001\uffff");
-				DFA9_special = DFA.UnpackEncodedString("\u0005\uffff}>");
-				int num = DFA9_transitionS.Length;
-				DFA9_transition = new short[num][];
-				for (int i = 0; i < num; i++)
+				DFA9_eot = DFA.UnpackEncodedString(DFA9_eotS);
+				DFA9_eof = DFA.UnpackEncodedString(DFA9_eofS);
+				DFA9_min = DFA.UnpackEncodedStringToUnsignedChars(DFA9_minS);
+				DFA9_max = DFA.UnpackEncodedStringToUnsignedChars(DFA9_maxS);
+				DFA9_accept = DFA.UnpackEncodedString(DFA9_acceptS);
+				DFA9_special = DFA.UnpackEncodedString(DFA9_specialS);
+				int numStates = DFA9_transitionS.Length;
+				DFA9_transition = new short[numStates][];
+				for (int i = 0; i < numStates; i++)
 				{
 					DFA9_transition[i] = DFA.UnpackEncodedString(DFA9_transitionS[i]);
 				}
@@ -110,15 +110,15 @@ namespace FomodInstaller.Scripting.XmlScript
 			static DFA7()
 			{
 				DFA7_transitionS = new string[7] { "\u0001\u0001", "\n\u0002", "\u0001\u0005\u0001\uffff\n\u0002", "", "", "\n\u0006", "\u0001\u0004\u0001\uffff\n\u0006" };
-				DFA7_eot = DFA.UnpackEncodedString("\u0006\uffff\u0001\u0003");
-				DFA7_eof = DFA.UnpackEncodedString("\a\uffff");
-				DFA7_min = DFA.UnpackEncodedStringToUnsignedChars("\u0001.\u00010\u0001.\u0002\uffff\u00010\u0001.");
-				DFA7_max = DFA.UnpackEncodedStringToUnsignedChars("\u0001.\u00019\u00019\u0002\uffff\u00019\u00019");
-				DFA7_accept = DFA.UnpackEncodedString("\u0003\uffff\u0001\u0002\u0001\u0001\u0003\uffff");
-				DFA7_special = DFA.UnpackEncodedString("\a\uffff}>");
-				int num = DFA7_transitionS.Length;
-				DFA7_transition = new short[num][];
-				for (int i = 0; i < num; i++)
+				DFA7_eot = DFA.UnpackEncodedString(DFA7_eotS);
+				DFA7_eof = DFA.UnpackEncodedString(DFA7_eofS);
+				DFA7_min = DFA.UnpackEncodedStringToUnsignedChars(DFA7_minS);
+				DFA7_max = DFA.UnpackEncodedStringToUnsignedChars(DFA7_maxS);
+				DFA7_accept = DFA.UnpackEncodedString(DFA7_acceptS);
+				DFA7_special = DFA.UnpackEncodedString(DFA7_specialS);
+				int numStates = DFA7_transitionS.Length;
+				DFA7_transition = new short[numStates][];
+				for (int i = 0; i < numStates; i++)
 				{
 					DFA7_transition[i] = DFA.UnpackEncodedString(DFA7_transitionS[i]);
 				}
