@@ -917,9 +917,9 @@ namespace FomodInstaller.Scripting.XmlScript
 			{
 				try
 				{
-					int num = input.LA(1);
+					int LA1_0 = input.LA(1);
 					int alt;
-					switch (num)
+					switch (LA1_0)
 					{
 					case 13:
 						alt = ((input.LA(2) != 10) ? 2 : 1);
@@ -979,32 +979,32 @@ namespace FomodInstaller.Scripting.XmlScript
 				int type = QUOTED_VALUE;
 				int channel = DefaultTokenChannel;
 				Match('"');
-				int num = 0;
+				int cnt2 = 0;
 				while (true)
 				{
-					int num2 = 2;
+					int alt2 = 2;
 					try
 					{
-						int num3 = input.LA(1);
-						if (num3 == 34)
+						int LA2_0 = input.LA(1);
+						if (LA2_0 == 34)
 						{
-							num2 = 2;
+							alt2 = 2;
 						}
-						else if ((num3 >= 0 && num3 <= 33) || (num3 >= 35 && num3 <= 65535))
+						else if ((LA2_0 >= 0 && LA2_0 <= 33) || (LA2_0 >= 35 && LA2_0 <= 65535))
 						{
-							num2 = 1;
+							alt2 = 1;
 						}
 					}
 					finally
 					{
 					}
-					switch (num2)
+					switch (alt2)
 					{
 					case 1:
 						MatchAny();
 						break;
 					default:
-						if (num < 1)
+						if (cnt2 < 1)
 						{
 							throw new EarlyExitException(2, input);
 						}
@@ -1013,7 +1013,7 @@ namespace FomodInstaller.Scripting.XmlScript
 						state.channel = channel;
 						return;
 					}
-					num++;
+					cnt2++;
 				}
 			}
 			finally
@@ -1029,32 +1029,32 @@ namespace FomodInstaller.Scripting.XmlScript
 				int type = FLAGNAME;
 				int channel = DefaultTokenChannel;
 				Match(36);
-				int num = 0;
+				int cnt3 = 0;
 				while (true)
 				{
-					int num2 = 2;
+					int alt3 = 2;
 					try
 					{
-						int num3 = input.LA(1);
-						if (num3 == 36)
+						int LA3_0 = input.LA(1);
+						if (LA3_0 == 36)
 						{
-							num2 = 2;
+							alt3 = 2;
 						}
-						else if ((num3 >= 0 && num3 <= 35) || (num3 >= 37 && num3 <= 65535))
+						else if ((LA3_0 >= 0 && LA3_0 <= 35) || (LA3_0 >= 37 && LA3_0 <= 65535))
 						{
-							num2 = 1;
+							alt3 = 1;
 						}
 					}
 					finally
 					{
 					}
-					switch (num2)
+					switch (alt3)
 					{
 					case 1:
 						MatchAny();
 						break;
 					default:
-						if (num < 1)
+						if (cnt3 < 1)
 						{
 							throw new EarlyExitException(3, input);
 						}
@@ -1063,7 +1063,7 @@ namespace FomodInstaller.Scripting.XmlScript
 						state.channel = channel;
 						return;
 					}
-					num++;
+					cnt3++;
 				}
 			}
 			finally
@@ -1133,22 +1133,22 @@ namespace FomodInstaller.Scripting.XmlScript
 			{
 				int type = FILESTATE;
 				int channel = DefaultTokenChannel;
-				int num = 3;
+				int alt4 = 3;
 				try
 				{
 					switch (input.LA(1))
 					{
 					case 65:
 					case 97:
-						num = 1;
+						alt4 = 1;
 						break;
 					case 73:
 					case 105:
-						num = 2;
+						alt4 = 2;
 						break;
 					case 77:
 					case 109:
-						num = 3;
+						alt4 = 3;
 						break;
 					default:
 						throw new NoViableAltException("", 4, 0, input);
@@ -1157,7 +1157,7 @@ namespace FomodInstaller.Scripting.XmlScript
 				finally
 				{
 				}
-				switch (num)
+				switch (alt4)
 				{
 				case 1:
 					mACTIVE();
@@ -1184,91 +1184,91 @@ namespace FomodInstaller.Scripting.XmlScript
 			{
 				int type = VERSION;
 				int channel = DefaultTokenChannel;
-				int num = 0;
+				int cnt5 = 0;
 				while (true)
 				{
-					int num2 = 2;
+					int alt5 = 2;
 					try
 					{
-						int num3 = input.LA(1);
-						if (num3 >= 48 && num3 <= 57)
+						int LA5_0 = input.LA(1);
+						if (LA5_0 >= 48 && LA5_0 <= 57)
 						{
-							num2 = 1;
+							alt5 = 1;
 						}
 					}
 					finally
 					{
 					}
-					if (num2 == 1)
+					if (alt5 == 1)
 					{
 						input.Consume();
-						num++;
+						cnt5++;
 						continue;
 					}
-					if (num < 1)
+					if (cnt5 < 1)
 					{
 						throw new EarlyExitException(5, input);
 					}
-					int num4 = 2;
+					int alt11 = 2;
 					try
 					{
-						int num5 = input.LA(1);
-						if (num5 == 46)
+						int LA11_0 = input.LA(1);
+						if (LA11_0 == 46)
 						{
-							num4 = 1;
+							alt11 = 1;
 						}
 					}
 					finally
 					{
 					}
-					if (num4 == 1)
+					if (alt11 == 1)
 					{
-						int num6 = 2;
+						int alt9 = 2;
 						try
 						{
-							num6 = dfa9.Predict(input);
+							alt9 = dfa9.Predict(input);
 						}
 						catch (NoViableAltException)
 						{
 							throw;
 						}
-						if (num6 == 1)
+						if (alt9 == 1)
 						{
-							int num7 = 2;
+							int alt7 = 2;
 							try
 							{
-								num7 = dfa7.Predict(input);
+								alt7 = dfa7.Predict(input);
 							}
 							catch (NoViableAltException)
 							{
 								throw;
 							}
-							if (num7 == 1)
+							if (alt7 == 1)
 							{
 								Match(46);
-								int num8 = 0;
+								int cnt6 = 0;
 								while (true)
 								{
-									int alt = 2;
+									int alt6 = 2;
 									try
 									{
-										int num9 = input.LA(1);
-										if (num9 >= 48 && num9 <= 57)
+										int LA6_0 = input.LA(1);
+										if (LA6_0 >= 48 && LA6_0 <= 57)
 										{
-											alt = 1;
+											alt6 = 1;
 										}
 									}
 									finally
 									{
 									}
-									switch (alt)
+									switch (alt6)
 									{
 									case 1:
 										input.Consume();
-										num8++;
+										cnt6++;
 										continue;
 									default:
-										if (num8 < 1)
+										if (cnt6 < 1)
 										{
 											throw new EarlyExitException(6, input);
 										}
@@ -1278,29 +1278,29 @@ namespace FomodInstaller.Scripting.XmlScript
 								}
 							}
 							Match(46);
-							int num10 = 0;
+							int cnt8 = 0;
 							while (true)
 							{
-								int alt2 = 2;
+								int alt8 = 2;
 								try
 								{
-									int num11 = input.LA(1);
-									if (num11 >= 48 && num11 <= 57)
+									int LA8_0 = input.LA(1);
+									if (LA8_0 >= 48 && LA8_0 <= 57)
 									{
-										alt2 = 1;
+										alt8 = 1;
 									}
 								}
 								finally
 								{
 								}
-								switch (alt2)
+								switch (alt8)
 								{
 								case 1:
 									input.Consume();
-									num10++;
+									cnt8++;
 									continue;
 								default:
-									if (num10 < 1)
+									if (cnt8 < 1)
 									{
 										throw new EarlyExitException(8, input);
 									}
@@ -1310,29 +1310,29 @@ namespace FomodInstaller.Scripting.XmlScript
 							}
 						}
 						Match(46);
-						int num12 = 0;
+						int cnt10 = 0;
 						while (true)
 						{
-							int alt3 = 2;
+							int alt10 = 2;
 							try
 							{
-								int num13 = input.LA(1);
-								if (num13 >= 48 && num13 <= 57)
+								int LA10_0 = input.LA(1);
+								if (LA10_0 >= 48 && LA10_0 <= 57)
 								{
-									alt3 = 1;
+									alt10 = 1;
 								}
 							}
 							finally
 							{
 							}
-							switch (alt3)
+							switch (alt10)
 							{
 							case 1:
 								input.Consume();
-								num12++;
+								cnt10++;
 								continue;
 							default:
-								if (num12 < 1)
+								if (cnt10 < 1)
 								{
 									throw new EarlyExitException(10, input);
 								}
@@ -1471,36 +1471,36 @@ namespace FomodInstaller.Scripting.XmlScript
 			{
 				int type = WHITESPACE;
 				int channel = DefaultTokenChannel;
-				int num = 0;
+				int cnt12 = 0;
 				while (true)
 				{
-					int num2 = 5;
+					int alt12 = 5;
 					try
 					{
 						switch (input.LA(1))
 						{
 						case 9:
-							num2 = 1;
+							alt12 = 1;
 							break;
 						case 32:
-							num2 = 2;
+							alt12 = 2;
 							break;
 						case 10:
 						case 13:
-							num2 = 3;
+							alt12 = 3;
 							break;
 						case 11:
-							num2 = 5;
+							alt12 = 5;
 							break;
 						case 12:
-							num2 = 4;
+							alt12 = 4;
 							break;
 						}
 					}
 					finally
 					{
 					}
-					switch (num2)
+					switch (alt12)
 					{
 					case 1:
 						Match(9);
@@ -1515,7 +1515,7 @@ namespace FomodInstaller.Scripting.XmlScript
 						Match(12);
 						break;
 					default:
-						if (num < 1)
+						if (cnt12 < 1)
 						{
 							throw new EarlyExitException(12, input);
 						}
@@ -1524,7 +1524,7 @@ namespace FomodInstaller.Scripting.XmlScript
 						state.channel = channel;
 						return;
 					}
-					num++;
+					cnt12++;
 				}
 			}
 			finally
@@ -1534,121 +1534,121 @@ namespace FomodInstaller.Scripting.XmlScript
 
 		public override void mTokens()
 		{
-			int num = 40;
+			int alt13 = 40;
 			try
 			{
 				switch (input.LA(1))
 				{
 				case 65:
-					num = ((input.LA(2) != 78) ? ((input.LA(2) != 99 && input.LA(2) != 67) ? 1 : 31) : 34);
+					alt13 = ((input.LA(2) != 78) ? ((input.LA(2) != 99 && input.LA(2) != 67) ? 1 : 31) : 34);
 					break;
 				case 66:
 				case 98:
-					num = 2;
+					alt13 = 2;
 					break;
 				case 67:
 				case 99:
-					num = 3;
+					alt13 = 3;
 					break;
 				case 68:
 				case 100:
-					num = 4;
+					alt13 = 4;
 					break;
 				case 69:
 				case 101:
-					num = 5;
+					alt13 = 5;
 					break;
 				case 70:
 				case 102:
-					num = 6;
+					alt13 = 6;
 					break;
 				case 71:
 				case 103:
 				{
-					int num2 = input.LA(2);
-					num = ((num2 == 65 || num2 == 97) ? 29 : 7);
+					int LA13_1 = input.LA(2);
+					alt13 = ((LA13_1 == 65 || LA13_1 == 97) ? 29 : 7);
 					break;
 				}
 				case 72:
 				case 104:
-					num = 8;
+					alt13 = 8;
 					break;
 				case 73:
 				case 105:
-					num = ((input.LA(2) != 110 && input.LA(2) != 78) ? ((input.LA(2) != 83 && input.LA(2) != 115) ? 9 : 35) : 31);
+					alt13 = ((input.LA(2) != 110 && input.LA(2) != 78) ? ((input.LA(2) != 83 && input.LA(2) != 115) ? 9 : 35) : 31);
 					break;
 				case 74:
 				case 106:
-					num = 10;
+					alt13 = 10;
 					break;
 				case 75:
 				case 107:
-					num = 11;
+					alt13 = 11;
 					break;
 				case 76:
 				case 108:
-					num = 12;
+					alt13 = 12;
 					break;
 				case 77:
 				case 109:
-					num = ((input.LA(2) != 65 && input.LA(2) != 97) ? ((input.LA(2) != 73 && input.LA(2) != 105) ? 13 : 31) : 30);
+					alt13 = ((input.LA(2) != 65 && input.LA(2) != 97) ? ((input.LA(2) != 73 && input.LA(2) != 105) ? 13 : 31) : 30);
 					break;
 				case 78:
 				case 110:
-					num = 14;
+					alt13 = 14;
 					break;
 				case 79:
-					num = ((input.LA(2) != 82) ? 15 : 33);
+					alt13 = ((input.LA(2) != 82) ? 15 : 33);
 					break;
 				case 80:
 				case 112:
-					num = 16;
+					alt13 = 16;
 					break;
 				case 81:
 				case 113:
-					num = 17;
+					alt13 = 17;
 					break;
 				case 82:
 				case 114:
-					num = 18;
+					alt13 = 18;
 					break;
 				case 83:
 				case 115:
-					num = 19;
+					alt13 = 19;
 					break;
 				case 84:
 				case 116:
-					num = 20;
+					alt13 = 20;
 					break;
 				case 85:
 				case 117:
-					num = 21;
+					alt13 = 21;
 					break;
 				case 86:
 				case 118:
-					num = 22;
+					alt13 = 22;
 					break;
 				case 87:
 				case 119:
-					num = 23;
+					alt13 = 23;
 					break;
 				case 88:
 				case 120:
-					num = 24;
+					alt13 = 24;
 					break;
 				case 89:
 				case 121:
-					num = 25;
+					alt13 = 25;
 					break;
 				case 90:
 				case 122:
-					num = 26;
+					alt13 = 26;
 					break;
 				case 34:
-					num = 27;
+					alt13 = 27;
 					break;
 				case 36:
-					num = 28;
+					alt13 = 28;
 					break;
 				case 48:
 				case 49:
@@ -1660,35 +1660,35 @@ namespace FomodInstaller.Scripting.XmlScript
 				case 55:
 				case 56:
 				case 57:
-					num = 32;
+					alt13 = 32;
 					break;
 				case 111:
-					num = 15;
+					alt13 = 15;
 					break;
 				case 97:
 				{
-					int num2 = input.LA(2);
-					num = ((num2 == 67 || num2 == 99) ? 31 : 1);
+					int LA13_1 = input.LA(2);
+					alt13 = ((LA13_1 == 67 || LA13_1 == 99) ? 31 : 1);
 					break;
 				}
 				case 62:
-					num = 36;
+					alt13 = 36;
 					break;
 				case 61:
-					num = 37;
+					alt13 = 37;
 					break;
 				case 40:
-					num = 38;
+					alt13 = 38;
 					break;
 				case 41:
-					num = 39;
+					alt13 = 39;
 					break;
 				case 9:
 				case 10:
 				case 12:
 				case 13:
 				case 32:
-					num = 40;
+					alt13 = 40;
 					break;
 				default:
 					throw new NoViableAltException("", 13, 0, input);
@@ -1697,7 +1697,7 @@ namespace FomodInstaller.Scripting.XmlScript
 			finally
 			{
 			}
-			switch (num)
+			switch (alt13)
 			{
 			case 1:
 				mA();
