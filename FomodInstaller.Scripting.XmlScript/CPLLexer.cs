@@ -1,8 +1,6 @@
 using System;
 using System.CodeDom.Compiler;
 using Antlr.Runtime;
-using Stream = System.IO.Stream;
-using TextReader = System.IO.TextReader;
 
 namespace FomodInstaller.Scripting.XmlScript
 {
